@@ -1,0 +1,529 @@
+using System;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+
+namespace CompiledAvaloniaXaml
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public partial class BrushResources
+{
+    private static unsafe void PopulateAdornerLayerTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        // The context carries the service provider, this file's resource provider and the avares
+        // URI. Every deferred builder below captures this same context, so it must stay alive as
+        // long as the dictionary's unbuilt entries. The URI is the base for relative references
+        // resolved during those builds.
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AdornerLayerResources.Singleton},@"avares://Syverix.Avalonia/Controls/AdornerLayer.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        // The dictionary sits on the parent stack only while entries are registered. Every
+        // PushParent in this file pairs with exactly one PopParent before the name scope step.
+        // Adding a second push without a matching pop would leave a stale parent in the shared
+        // context that the deferred builders later read.
+        context.PushParent(dictionary);
+        // AddDeferred stores a factory rather than a built theme. The look is built from the
+        // captured context only when the AdornerLayer key is first looked up, so a fault inside
+        // the builder appears at that lookup, not here.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.AdornerLayer), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_1.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        // A ResourceDictionary is not a StyledElement, so for these targets this test is false and
+        // no name scope is attached. Only the Complete call below takes effect. The cast to object
+        // keeps the pattern legal for any root type.
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        // Complete runs last, after every entry is registered, so the scope is finished only once
+        // nothing more will be added through this context.
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateAdornerLayerTheme(global::System.IServiceProvider serviceProvider)
+    {
+        // A new, empty dictionary means the keys added by Populate cannot collide with existing
+        // entries. Calling Populate a second time on the same dictionary would add keys that are
+        // already present.
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateAdornerLayerTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This has the same shape as the AdornerLayer method: one deferred theme keyed by the
+    /// AutoCompleteBox type, with the same push, pop and name-scope order.
+    /// </summary>
+    private static unsafe void PopulateAutoCompleteBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AutoCompleteBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/AutoCompleteBox.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        // The AutoCompleteBox look is built on its first lookup through the captured context.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.AutoCompleteBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_2.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateAutoCompleteBoxTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateAutoCompleteBoxTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This is public, like the CheckBox and CircularProgress methods, so code outside the assembly
+    /// can fill its own dictionary. The other Populate methods are private.
+    /// </summary>
+    public static unsafe void PopulateButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/Button.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        // Its builder comes from ButtonThemeBuilder, not a numbered closure. Only the function
+        // pointer decides which look is stored under the Button type.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Button), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonThemeBuilder.BuildButtonTheme,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    /// <summary>
+    /// This is public, so callers outside the assembly can get a standalone Button dictionary.
+    /// </summary>
+    public static global::Avalonia.Controls.ResourceDictionary CreateButtonTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateButtonTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    private static unsafe void PopulateButtonSpinnerTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonSpinnerResources.Singleton},@"avares://Syverix.Avalonia/Controls/ButtonSpinner.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        // Here dictionary and parent are the same object, so this as-cast is never null for a
+        // non-null target, and the ?. guard skips only when target itself is null. A null target
+        // would still fail at the first Add below, so callers must pass a dictionary.
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // The reserve equals the number of entries added below: three string-keyed icons or button
+        // looks plus the ButtonSpinner theme, Count + 4. If you add or remove an entry, change
+        // this number to match. A mismatch only costs resizing, not correctness.
+        parent?.EnsureCapacity(parent.Count + 4);
+        // The string-keyed icons and the repeat-button look are registered before the
+        // ButtonSpinner theme. Lookups happen only when an entry is built, so order here does not
+        // decide resolution, but keeping helpers first matches the reserve count above.
+        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerIncreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerDecreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_2,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerRepeatButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_3,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ButtonSpinner), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.BuildTheme,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateButtonSpinnerTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateButtonSpinnerTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This registers a single Calendar theme keyed by type and no eager values.
+    /// </summary>
+    private static unsafe void PopulateCalendarTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarResources.Singleton},@"avares://Syverix.Avalonia/Controls/Calendar.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Calendar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_5.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCalendarTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCalendarTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// The theme is keyed by the primitive CalendarButton type. It does not conflict with the
+    /// string "CalendarButton" key in the CalendarItem dictionary.
+    /// </summary>
+    private static unsafe void PopulateCalendarButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarButton.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_6.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCalendarButtonTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCalendarButtonTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    private static unsafe void PopulateCalendarDatePickerTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDatePickerResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDatePicker.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 3 covers two eager values and one deferred theme.
+        parent?.EnsureCapacity(parent.Count + 3);
+        // Add stores the value right away, unlike the deferred themes. The d suffix keeps it a
+        // boxed double. A boxed int under this key would not convert when a double property reads
+        // it. Example: 12d is the double 12.0, not the int 12. Add also fails if the key already
+        // exists in target.
+        dictionary.Add((global::System.Object)"CalendarDatePickerCurrentDayFontSize", (global::System.Object)12d);
+        // 32d is a double for a height property, stored eagerly like the font size above.
+        dictionary.Add((global::System.Object)"CalendarDatePickerMinHeight", (global::System.Object)32d);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CalendarDatePicker), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_7.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCalendarDatePickerTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCalendarDatePickerTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// The theme is keyed by the primitive CalendarDayButton type, with one deferred entry.
+    /// </summary>
+    private static unsafe void PopulateCalendarDayButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDayButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDayButton.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        // The builder is CalendarDayButtonThemeBuilder.BuildCalendarDayButtonTheme, and it runs on
+        // the first lookup of this type key.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarDayButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDayButtonThemeBuilder.BuildCalendarDayButtonTheme,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCalendarDayButtonTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCalendarDayButtonTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    private static unsafe void PopulateCalendarItemTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarItemResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarItem.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 2 matches the CalendarButton look and the CalendarItem theme.
+        parent?.EnsureCapacity(parent.Count + 2);
+        // This string key is separate from the CalendarButton type key registered in
+        // CreateCalendarButtonTheme. The two can coexist in one merged set only because one key is
+        // a string and the other a Type.
+        dictionary.AddDeferred((global::System.Object)"CalendarButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_9.Build_1,(global::System.IServiceProvider)context));
+        // Build_3 is bound to the CalendarItem type key, while Build_1 above is bound to the
+        // string key. Swapping the two pointers would store each look under the wrong key.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_9.Build_3,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCalendarItemTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCalendarItemTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    private static unsafe void PopulateCarouselTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CarouselResources.Singleton},@"avares://Syverix.Avalonia/Controls/Carousel.xaml");
+        // Unlike the other methods, this one does not push the dictionary onto the parent stack,
+        // so nothing is popped later. The deferred Carousel builder captures the context as it
+        // stands here.
+        context.RootObject=target;context.IntermediateRoot=target;
+        // dictionary is the same object as target, with no cast.
+        var dictionary=target;
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_10.Build_1,(global::System.IServiceProvider)context));
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateCarouselTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCarouselTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This is public, so a caller can fill a dictionary it already owns. Add fails on keys already
+    /// present, so target must not already hold CheckMarkPathData.
+    /// </summary>
+    public static unsafe void PopulateCheckBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CheckBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/CheckBox.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 2 matches the check-mark path and the CheckBox theme.
+        parent?.EnsureCapacity(parent.Count + 2);
+        // The check-mark path is a named resource, so other looks can refer to it by the string
+        // key. It is built on its first lookup, like the themes.
+        dictionary.AddDeferred((global::System.Object)"CheckMarkPathData", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_11.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CheckBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_11.BuildCheckBoxTheme,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    public static global::Avalonia.Controls.ResourceDictionary CreateCheckBoxTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCheckBoxTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This is public. It registers one deferred theme for the library's own control.
+    /// </summary>
+    public static unsafe void PopulateCircularProgressTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        // This look loads from an .axaml URI while the others use .xaml. The URI is the base for
+        // relative references, so renaming the file needs this string changed too.
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CircularProgressResources.Singleton},@"avares://Syverix.Avalonia/Controls/CircularProgress.axaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        // This key is the library's own CircularProgress control type, not an Avalonia control. A
+        // look stored here is found only for that type.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Syverix.Avalonia.Controls.CircularProgress), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_12.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    public static global::Avalonia.Controls.ResourceDictionary CreateCircularProgressTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateCircularProgressTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    private static unsafe void PopulateComboBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBox.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 7 matches the six eager values plus the ComboBox theme.
+        parent?.EnsureCapacity(parent.Count + 7);
+        // Thickness takes left, top, right, bottom. Here only the bottom is 4, leaving a 4-unit
+        // gap under the header and none on the other sides.
+        dictionary.Add((global::System.Object)"ComboBoxTopHeaderMargin", (global::System.Object)new global::Avalonia.Thickness(0, 0, 0, 4));
+        // These two counts are stored as boxed ints, not doubles, so the properties that read them
+        // must take integer values.
+        dictionary.Add((global::System.Object)"ComboBoxPopupMaxNumberOfItems", (global::System.Object)15);
+        // 7 is a separate count from 15 above, kept under its own key. Changing one does not
+        // change the other.
+        dictionary.Add((global::System.Object)"ComboBoxPopupMaxNumberOfItemsThatCanBeShownOnOneSide", (global::System.Object)7);
+        // Left 12, top 5, right 0, bottom 7. Total vertical padding is 5 + 7 = 12.
+        dictionary.Add((global::System.Object)"ComboBoxPadding", (global::System.Object)new global::Avalonia.Thickness(12, 5, 0, 7));
+        // Left 11, top 5, right 32, bottom 6. The right side is far wider than the left: 32
+        // against 11.
+        dictionary.Add((global::System.Object)"ComboBoxEditableTextPadding", (global::System.Object)new global::Avalonia.Thickness(11, 5, 32, 6));
+        // Stored as the double 32.0, for the same reason as the other d-suffixed heights.
+        dictionary.Add((global::System.Object)"ComboBoxMinHeight", (global::System.Object)32d);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_13.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateComboBoxTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateComboBoxTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This holds one deferred ComboBoxItem theme. The item look is kept separate from the ComboBox
+    /// dictionary, so each can be merged on its own.
+    /// </summary>
+    private static unsafe void PopulateComboBoxItemTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxItemResources.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBoxItem.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBoxItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_14.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateComboBoxItemTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateComboBoxItemTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This holds one deferred ContextMenu theme, with the same push, pop and name-scope order as
+    /// the others.
+    /// </summary>
+    private static unsafe void PopulateContextMenuTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ContextMenuResources.Singleton},@"avares://Syverix.Avalonia/Controls/ContextMenu.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(dictionary);
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ContextMenu), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_15.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateContextMenuTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateContextMenuTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// Here the type-keyed theme is added before the string-keyed one, the opposite of the spinner
+    /// and check-box methods. Both are deferred, so the order of registration does not affect
+    /// lookup.
+    /// </summary>
+    private static unsafe void PopulateDataValidationErrorsTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DataValidationErrorsResources.Singleton},@"avares://Syverix.Avalonia/Controls/DataValidationErrors.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 2 matches the type-keyed theme and the tooltip look.
+        parent?.EnsureCapacity(parent.Count + 2);
+        // Build_1 here and Build_4 below come from the same closure type. Each pointer decides
+        // which look its key receives.
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.DataValidationErrors), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_16.Build_1,(global::System.IServiceProvider)context));
+        // The tooltip variant is stored under a string key, so it is used only where it is asked
+        // for by name. The DataValidationErrors type key keeps the default look.
+        dictionary.AddDeferred((global::System.Object)"TooltipDataValidationErrors", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_16.Build_4,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    internal static global::Avalonia.Controls.ResourceDictionary CreateDataValidationErrorsTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateDataValidationErrorsTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    /// <summary>
+    /// This dictionary holds only named picker parts and no control theme.
+    /// </summary>
+    private static unsafe void PopulateDateTimePickerSharedTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
+    {
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DateTimePickerSharedResources.Singleton},@"avares://Syverix.Avalonia/Controls/DateTimePickerShared.xaml");
+        context.RootObject=target;
+        context.IntermediateRoot=target;
+        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
+        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
+        context.PushParent(parent);
+        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
+        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        // Count + 4 matches the four string-keyed looks below. None of them is keyed by type, so
+        // none is applied to a control unless it is asked for by name.
+        parent?.EnsureCapacity(parent.Count + 4);
+        // These shared keys are meant to be looked up by name from other picker looks. Renaming
+        // one breaks every lookup of the old name, and that failure appears only when the entry is
+        // resolved.
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerItem", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.BuildButtonTheme,(global::System.IServiceProvider)context));
+        // The up and down buttons use different builders, BuildRepeatButtonTheme and Build_7, so
+        // each direction has its own look.
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerUpButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.BuildRepeatButtonTheme,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerDownButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.Build_7,(global::System.IServiceProvider)context));
+        context.PopParent();
+        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+            global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
+        context.AvaloniaNameScope.Complete();
+    }
+    /// <summary>
+    /// This returns a fresh dictionary holding only the four shared picker parts.
+    /// </summary>
+    internal static global::Avalonia.Controls.ResourceDictionary CreateDateTimePickerSharedTheme(global::System.IServiceProvider serviceProvider)
+    {
+        global::Avalonia.Controls.ResourceDictionary @__resourceDictionary = new global::Avalonia.Controls.ResourceDictionary();
+        PopulateDateTimePickerSharedTheme(serviceProvider, @__resourceDictionary);
+        return @__resourceDictionary;
+    }
+
+    }
+}
