@@ -1,6 +1,8 @@
+namespace CompiledAvaloniaXaml;
+
 public partial class BrushResources
 {
-    class BrushBuilders2 {
+    partial class BrushBuilders2 {
         /// <summary>
         /// This builds a new brush whose Color is bound to the "Grey01" resource rather than copied
         /// from it. That is why the brush picks up a new value when the resource changes.

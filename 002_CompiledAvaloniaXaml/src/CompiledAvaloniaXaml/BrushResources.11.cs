@@ -8,7 +8,7 @@ namespace CompiledAvaloniaXaml {
         /// ColorProperty, apply the value, then pop the parent. Only the key string differs, so a
         /// new shade needs a copy of one method with just that key changed.
         /// </summary>
-        private class BrushBuilders {
+        private partial class BrushBuilders {
             /// <summary>
             /// Builds the Blue08 brush. A new SolidColorBrush is created on every call, so no two
             /// callers share an instance through this method. The colour is read once from the

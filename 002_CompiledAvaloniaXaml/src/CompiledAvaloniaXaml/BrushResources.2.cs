@@ -44,7 +44,7 @@ namespace CompiledAvaloniaXaml {
             __context.PopParent();
             // A name scope is attached only when the root is a StyledElement. Otherwise the scope
             // lives on the context alone.
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             // Complete is called only after every entry is registered, which fixes the set of
             // names this dictionary's scope can resolve.
@@ -70,7 +70,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TabControl), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabControlClosure.Build_1, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -97,7 +97,7 @@ namespace CompiledAvaloniaXaml {
             __parent1.Add("TabItemMinHeight", 24d);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TabItem), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabItemClosure.BuildTabItemTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -117,7 +117,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.TabStrip), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabStripClosure.Build_1, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -144,7 +144,7 @@ namespace CompiledAvaloniaXaml {
             __parent1.Add("TabStripItemMinHeight", 24d);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.TabStripItem), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabStripItemClosure.CreateTabStripItemTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -182,7 +182,7 @@ namespace CompiledAvaloniaXaml {
             // dictionary.
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TextBox), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildTextBoxTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -210,7 +210,7 @@ namespace CompiledAvaloniaXaml {
             __parent1.AddDeferred("TextCaretHandlePath", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextSelectionHandleClosure.Build_2, (global::System.IServiceProvider)__context));
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.TextSelectionHandle), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextSelectionHandleClosure.Build_3, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -229,7 +229,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.ThemeVariantScope), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&ThemeVariantScopeClosure.Build_1, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -257,7 +257,7 @@ namespace CompiledAvaloniaXaml {
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TimePicker), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TimePickerClosure.Build_3, (global::System.IServiceProvider)__context));
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TimePickerPresenter), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TimePickerClosure.Build_5, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -276,7 +276,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.Chrome.TitleBar), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TitleBarClosure.Build_1, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -296,7 +296,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.ToggleButton), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&ToggleButtonClosure.BuildToggleButtonTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -315,7 +315,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.ToggleSwitch), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&ToggleSwitchClosure.BuildToggleSwitchTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -334,7 +334,7 @@ namespace CompiledAvaloniaXaml {
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.ToolTip), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&ToolTipClosure.Build_1, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -352,7 +352,7 @@ namespace CompiledAvaloniaXaml {
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TransitioningContentControl), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TransitioningContentControlClosure.Build_1, (global::System.IServiceProvider)__context));
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -370,7 +370,7 @@ namespace CompiledAvaloniaXaml {
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TreeView), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TreeViewClosure.Build_1, (global::System.IServiceProvider)__context));
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }
@@ -409,7 +409,7 @@ namespace CompiledAvaloniaXaml {
             // dictionary.
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TreeViewItem), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TreeViewItemClosure.Build_6, (global::System.IServiceProvider)__context));
             __context.PopParent();
-            if (rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
+            if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
         }

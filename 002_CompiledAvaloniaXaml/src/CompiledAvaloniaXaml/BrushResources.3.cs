@@ -17,7 +17,7 @@ namespace CompiledAvaloniaXaml
             global::Avalonia.StyledElement styledElement;
             // A ResourceDictionary is not a StyledElement, so this branch is skipped for the
             // dictionaries passed here and no name scope is attached.
-            if ((styledElement = dictionary as global::Avalonia.StyledElement) != null)
+            if ((styledElement = (object)dictionary as global::Avalonia.StyledElement) != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledElement, ctx.AvaloniaNameScope);
             }
@@ -49,7 +49,7 @@ namespace CompiledAvaloniaXaml
             parent.AddDeferred(typeof(global::Avalonia.Controls.Notifications.WindowNotificationManager), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&WindowNotificationBuilderClosure.Build_1, ctx));
             ctx.PopParent();
             global::Avalonia.StyledElement styledElement;
-            if ((styledElement = dictionary as global::Avalonia.StyledElement) != null)
+            if ((styledElement = (object)dictionary as global::Avalonia.StyledElement) != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledElement, ctx.AvaloniaNameScope);
             }
@@ -91,7 +91,7 @@ namespace CompiledAvaloniaXaml
             target.Add("ShadowDepth4", global::Avalonia.Media.BoxShadows.Parse("0 8 25 #99000000"));
             target.Add("ShadowDepth5", global::Avalonia.Media.BoxShadows.Parse("0 13 35 #99000000"));
             global::Avalonia.StyledElement styledElement;
-            if ((styledElement = dictionary as global::Avalonia.StyledElement) != null)
+            if ((styledElement = (object)dictionary as global::Avalonia.StyledElement) != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledElement, ctx.AvaloniaNameScope);
             }

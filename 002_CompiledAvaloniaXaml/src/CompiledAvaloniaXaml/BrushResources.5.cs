@@ -24,7 +24,7 @@ public partial class BrushResources
             // later one wins, which is why blackout comes last and overrides the selected,
             // inactive and disabled foregrounds.
             return new ControlTheme(typeof(CalendarDayButton))
-            {
+            { Setters = {
                 new Setter(Button.ClickModeProperty, ClickMode.Release),
                 new Setter(Layoutable.MinWidthProperty, 40d),
                 new Setter(Layoutable.MinHeightProperty, 40d),
@@ -43,138 +43,138 @@ public partial class BrushResources
                 }),
                 new Setter(TemplatedControl.TemplateProperty,
                     new FuncControlTemplate((_, _) => (Control)BuildTemplate(serviceProvider))),
-
+                }, Children = {
                 new Style(x => x.Nesting().Class(":pointerover").Template().OfType<Border>().Name("Root"))
-                {
+                { Setters = {
                     new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundPointerOver"))
-                },
+                } },
 
                 new Style(x => x.Nesting().Class(":today"))
-                {
+                { Children = {
                     new Style(x => ContentPresenterOf(x))
-                    {
+                    { Setters = {
                         // Only the font family changes for today. Size and colour still come from
                         // the base setters and the state styles.
                         new Setter(TemplatedControl.FontFamilyProperty, Resource("FontInterExtraBold"))
-                    },
+                    } },
                     new Style(x => TodayHighlightOf(x))
-                    {
+                    { Setters = {
                         new Setter(Avalonia.Visual.IsVisibleProperty, true),
                         new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlight"))
-                    },
+                    } },
                     new Style(x => x.Nesting().Class(":pointerover"))
-                    {
+                    { Children = {
                         new Style(x => TodayHighlightOf(x))
-                        {
+                        { Setters = {
                             // Nested under :today, this hover fill applies only to today's
                             // highlight and not to other hovered days.
                             new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightPointerOver"))
-                        }
-                    }
-                },
+                        } }
+                    } }
+                } },
 
                 new Style(x => x.Nesting().Class(":selected"))
-                {
+                { Children = {
                     new Style(x => ContentPresenterOf(x))
-                    {
+                    { Setters = {
                         // The foreground is set on the presenter, not the button, so it overrides
                         // the base Foreground setter for the text only.
                         new Setter(TemplatedControl.ForegroundProperty, Resource("CalendarButtonForegroundSelected"))
-                    },
+                    } },
                     new Style(x => RootOf(x))
-                    {
+                    { Setters = {
                         new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundSelected"))
-                    },
+                    } },
                     new Style(x => TodayHighlightOf(x))
-                    {
+                    { Setters = {
                         new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightSelected"))
-                    },
+                    } },
                     new Style(x => x.Nesting().Class(":pointerover"))
-                    {
+                    { Children = {
                         new Style(x => RootOf(x))
-                        {
+                        { Setters = {
                             // Nested under :selected, so hover on a selected day uses this darker
                             // background instead of the plain pointer-over one.
                             new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundSelectedPointerOver"))
-                        },
+                        } },
                         new Style(x => x.Nesting().Class(":today").Template().OfType<Ellipse>().Name("TodayHighlight"))
-                        {
+                        { Setters = {
                             new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightSelectedPointerOver"))
-                        }
-                    }
-                },
+                        } }
+                    } }
+                } },
 
                 new Style(x => Selectors.Or(
                     x.Nesting().PropertyEquals(Control.TagProperty, "SingleDate").Class(":pressed"),
                     x.Nesting().PropertyEquals(Control.TagProperty, "SingleRange").Class(":pressed"),
                     x.Nesting().PropertyEquals(Control.TagProperty, "MultipleRange").Class(":pressed")))
-                {
+                { Children = {
                     // Only applies when the ancestor Calendar's SelectionMode, bound into Tag
                     // above, is one of the three listed modes. Any other mode, or a day with no
                     // Calendar ancestor, gets no pressed styling.
                     new Style(x => RootOf(x))
-                    {
+                    { Setters = {
                         // This style comes after the selected block, so when a pressed day is also
                         // selected and hovered, the pressed background is the one that shows.
                         new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundSelectedPressed"))
-                    },
+                    } },
                     new Style(x => x.Nesting().Class(":today").Template().OfType<Ellipse>().Name("TodayHighlight"))
-                    {
+                    { Setters = {
                         new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightSelectedPressed"))
-                    }
-                },
+                    } }
+                } },
 
                 new Style(x => x.Nesting().Class(":inactive"))
-                {
+                { Children = {
                     new Style(x => RootOf(x))
-                    {
+                    { Setters = {
                         // Days outside the shown month stay interactive. Only their colours change
                         // here.
                         new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundOutOfScope"))
-                    },
+                    } },
                     new Style(x => ContentPresenterOf(x))
-                    {
+                    { Setters = {
                         new Setter(TemplatedControl.ForegroundProperty, Resource("CalendarButtonForegroundOutOfScope"))
-                    }
-                },
+                    } }
+                } },
 
                 new Style(x => x.Nesting().Class(":disabled"))
-                {
+                { Children = {
                     new Style(x => ContentPresenterOf(x))
-                    {
+                    { Setters = {
                         // Declared after the inactive block, so a disabled day outside the month
                         // uses the disabled foreground.
                         new Setter(TemplatedControl.ForegroundProperty, Resource("CalendarButtonForegroundDisabled"))
-                    },
+                    } },
                     new Style(x => x.Nesting().Class(":selected"))
-                    {
+                    { Children = {
                         new Style(x => ContentPresenterOf(x))
-                        {
+                        { Setters = {
                             // A day that is both disabled and selected needs its own colours.
                             // Otherwise the selected colours declared earlier would hide the
                             // disabled state.
                             new Setter(TemplatedControl.ForegroundProperty, Resource("CalendarButtonForegroundSelectedDisabled"))
-                        },
+                        } },
                         new Style(x => RootOf(x))
-                        {
+                        { Setters = {
                             new Setter(Border.BackgroundProperty, Resource("CalendarButtonBackgroundSelectedDisabled"))
-                        },
+                        } },
                         new Style(x => TodayHighlightOf(x))
-                        {
+                        { Setters = {
                             new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightSelectedDisabled"))
-                        },
+                        } },
                         new Style(x => x.Nesting().Class(":today").Template().OfType<Ellipse>().Name("TodayHighlight"))
-                        {
+                        { Setters = {
                             new Setter(Shape.FillProperty, Resource("CalendarButtonBackgroundTodayHighlightSelectedDisabled"))
-                        }
-                    }
-                },
+                        } }
+                    } }
+                } },
 
                 new Style(x => x.Nesting().Class(":blackout").Template().OfType<ContentControl>().Name("PART_ContentPresenter"))
-                {
+                { Setters = {
                     new Setter(TemplatedControl.ForegroundProperty, Resource("CalendarButtonForegroundBlackout"))
-                }
-            };
+                } }
+            } };
         }
 
         /// <summary>

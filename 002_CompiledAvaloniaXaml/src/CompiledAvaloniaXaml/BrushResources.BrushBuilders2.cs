@@ -13,7 +13,7 @@ public partial class BrushResources
     /// they still return separate brushes, so removing one as a duplicate changes which instance
     /// its users share.
     /// </summary>
-    private class BrushBuilders2
+    private partial class BrushBuilders2
     {
         /// <summary>
         /// Each factory returns object to fit a deferred resource-factory signature, but the value
@@ -98,19 +98,5 @@ public partial class BrushResources
 
         public static object CreateUiTextTheme00BrushAgain(IServiceProvider serviceProvider)
             => CreateDynamicBrush(serviceProvider, "UiTextTheme00");
-
-        // Builds a solid brush whose colour follows the named theme resource.
-        private static SolidColorBrush CreateDynamicBrush(IServiceProvider serviceProvider, string resourceKey)
-        {
-            // A new brush is made on every call, so each consumer gets its own instance and
-            // setting Opacity on one never affects another.
-            SolidColorBrush brush = new();
-            DynamicResourceExtension colorResource = new(resourceKey);
-            // The binding, not a one-off read, is what makes the brush recolour when the theme
-            // resource changes; without the service provider the extension cannot locate the
-            // resource scope to look the key up in.
-            brush.Bind(SolidColorBrush.ColorProperty, colorResource.ProvideValue(serviceProvider));
-            return brush;
-        }
     }
 }

@@ -317,8 +317,8 @@ namespace CompiledAvaloniaXaml
         parent?.EnsureCapacity(parent.Count + 2);
         // The check-mark path is a named resource, so other looks can refer to it by the string
         // key. It is built on its first lookup, like the themes.
-        dictionary.AddDeferred((global::System.Object)"CheckMarkPathData", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_11.Build_1,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CheckBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_11.BuildCheckBoxTheme,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"CheckMarkPathData", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CheckBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.BuildCheckBoxTheme,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);

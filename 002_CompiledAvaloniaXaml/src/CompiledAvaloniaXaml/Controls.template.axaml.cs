@@ -7,7 +7,6 @@ using Avalonia.Styling;
 
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class BrushResources
     {
         /// <summary>

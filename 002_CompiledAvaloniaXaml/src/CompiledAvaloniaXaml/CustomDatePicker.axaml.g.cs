@@ -42,7 +42,7 @@ namespace CompiledAvaloniaXaml {
                 root.Content = layoutRoot;
                 context.PushParent(layoutRoot);
                 Register(layoutRoot, "LayoutRoot");
-                layoutRoot.Bind(Layoutable.MarginProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
+                layoutRoot.Bind(Layoutable.MarginProperty, (IBinding)new TemplateBinding(TemplatedControl.PaddingProperty));
 
                 var flyoutButton = new Button();
                 flyoutButton.BeginInit();
@@ -53,12 +53,12 @@ namespace CompiledAvaloniaXaml {
                 object flyoutButtonTheme = new StaticResourceExtension("DatePickerFlyoutButton").ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 flyoutButton.SetValue(StyledElement.ThemeProperty, flyoutButtonTheme, BindingPriority.Template);
-                flyoutButton.Bind(TemplatedControl.ForegroundProperty, new TemplateBinding(TemplatedControl.ForegroundProperty));
-                flyoutButton.Bind(TemplatedControl.BackgroundProperty, new TemplateBinding(TemplatedControl.BackgroundProperty));
-                flyoutButton.Bind(TemplatedControl.BorderBrushProperty, new TemplateBinding(TemplatedControl.BorderBrushProperty));
-                flyoutButton.Bind(TemplatedControl.BorderThicknessProperty, new TemplateBinding(TemplatedControl.BorderThicknessProperty));
-                flyoutButton.Bind(TemplatedControl.CornerRadiusProperty, new TemplateBinding(TemplatedControl.CornerRadiusProperty));
-                flyoutButton.Bind(InputElement.IsEnabledProperty, new TemplateBinding(InputElement.IsEnabledProperty));
+                flyoutButton.Bind(TemplatedControl.ForegroundProperty, (IBinding)new TemplateBinding(TemplatedControl.ForegroundProperty));
+                flyoutButton.Bind(TemplatedControl.BackgroundProperty, (IBinding)new TemplateBinding(TemplatedControl.BackgroundProperty));
+                flyoutButton.Bind(TemplatedControl.BorderBrushProperty, (IBinding)new TemplateBinding(TemplatedControl.BorderBrushProperty));
+                flyoutButton.Bind(TemplatedControl.BorderThicknessProperty, (IBinding)new TemplateBinding(TemplatedControl.BorderThicknessProperty));
+                flyoutButton.Bind(TemplatedControl.CornerRadiusProperty, (IBinding)new TemplateBinding(TemplatedControl.CornerRadiusProperty));
+                flyoutButton.Bind(InputElement.IsEnabledProperty, (IBinding)new TemplateBinding(InputElement.IsEnabledProperty));
                 BindResource(flyoutButton, Layoutable.MinWidthProperty, "DatePickerMinWidth");
                 BindResource(flyoutButton, Layoutable.MaxWidthProperty, "DatePickerMaxWidth");
                 flyoutButton.SetValue(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Stretch, BindingPriority.Template);
@@ -154,7 +154,7 @@ namespace CompiledAvaloniaXaml {
                 Register(popup, "PART_Popup");
                 popup.SetValue(Popup.WindowManagerAddShadowHintProperty, false, BindingPriority.Template);
                 popup.SetValue(Popup.IsLightDismissEnabledProperty, true, BindingPriority.Template);
-                popup.Bind(Popup.PlacementTargetProperty, new TemplateBinding());
+                popup.Bind(Popup.PlacementTargetProperty, (IBinding)new TemplateBinding());
                 popup.SetValue(Popup.PlacementProperty, PlacementMode.Bottom, BindingPriority.Template);
 
                 var pickerPresenter = new DatePickerPresenter();

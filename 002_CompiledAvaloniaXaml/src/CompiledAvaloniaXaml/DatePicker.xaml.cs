@@ -45,7 +45,7 @@ namespace CompiledAvaloniaXaml
                 // The name scope is attached only when the root is a StyledElement. A
                 // ResourceDictionary root does not take this branch, but the scope is still
                 // completed below.
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 // Complete must run after every entry is added. Names registered afterwards are
@@ -90,7 +90,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.DropDownButton),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&DropDownButtonClosure.BuildTheme, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -122,7 +122,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.Embedding.EmbeddableControlRoot),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&EmbeddableControlRootClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -167,7 +167,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.Expander),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ExpanderClosure.Build_7, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -197,7 +197,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.FlyoutPresenter),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&FlyoutPresenterClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -227,7 +227,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.GridSplitter),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&GridSplitterClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -256,7 +256,7 @@ namespace CompiledAvaloniaXaml
                 // The pattern here tests the dictionary itself, because no separate root variable
                 // exists in this method. The outcome is the same as the root check in the other
                 // loaders.
-                if(resources is global::Avalonia.StyledElement element) {
+                if((object)resources is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -286,7 +286,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.HyperlinkButton),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&HyperlinkButtonClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -311,7 +311,7 @@ namespace CompiledAvaloniaXaml
             {
                 var resources = dictionary;
                 resources.AddDeferred(typeof(global::Avalonia.Controls.ItemsControl),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ItemsControlClosure.Build_1, context));
-                if(resources is global::Avalonia.StyledElement element) {
+                if((object)resources is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -341,7 +341,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.Label),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&LabelClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -371,7 +371,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.ListBox),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ListBoxClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -401,7 +401,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.ListBoxItem),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ListBoxItemClosure.Build_1, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -439,7 +439,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Dialogs.ManagedFileChooserOverwritePrompt),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ManagedFileChooserClosure.Build_12, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -477,7 +477,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred(typeof(global::Avalonia.Controls.Menu),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&MenuClosure.Build_3, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -516,7 +516,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred("HorizontalMenuFlyoutPresenter",global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&MenuFlyoutPresenterClosure.Build_3, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();
@@ -571,7 +571,7 @@ namespace CompiledAvaloniaXaml
                     resources.AddDeferred("MenuItemIconTheme",global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&MenuItemClosure.Build_9, context));
                 }
                 context.PopParent();
-                if(root is global::Avalonia.StyledElement element) {
+                if((object)root is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
                 context.AvaloniaNameScope.Complete();

@@ -27,7 +27,7 @@ namespace CompiledAvaloniaXaml {
 
                 var template = new ControlTemplate
                 {
-                    Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_4, prov)
+                    Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(BuildTemplate, prov)
                 };
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, template));
 

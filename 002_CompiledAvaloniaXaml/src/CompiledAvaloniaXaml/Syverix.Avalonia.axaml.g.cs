@@ -59,16 +59,16 @@ namespace CompiledAvaloniaXaml {
                 var presenter = new ContentPresenter();
                 border.Child = presenter;
                 presenter.Name = "PART_ContentPresenter";
-                presenter.Bind(ContentPresenter.BackgroundProperty, new TemplateBinding(TemplatedControl.BackgroundProperty));
-                presenter.Bind(ContentPresenter.ForegroundProperty, new TemplateBinding(TemplatedControl.ForegroundProperty));
+                presenter.Bind(ContentPresenter.BackgroundProperty, (IBinding)new TemplateBinding(TemplatedControl.BackgroundProperty));
+                presenter.Bind(ContentPresenter.ForegroundProperty, (IBinding)new TemplateBinding(TemplatedControl.ForegroundProperty));
                 presenter.Bind(ContentPresenter.BorderBrushProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonBorderBrush"));
                 presenter.Bind(ContentPresenter.BorderThicknessProperty, new DynamicResourceExtension("DateTimeFlyoutButtonBorderThickness"));
-                presenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
-                presenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
-                presenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
-                presenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
-                presenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
-                presenter.Bind(ContentPresenter.CornerRadiusProperty, new TemplateBinding(TemplatedControl.CornerRadiusProperty));
+                presenter.Bind(ContentPresenter.ContentProperty, (IBinding)new TemplateBinding(ContentControl.ContentProperty));
+                presenter.Bind(ContentPresenter.ContentTemplateProperty, (IBinding)new TemplateBinding(ContentControl.ContentTemplateProperty));
+                presenter.Bind(ContentPresenter.PaddingProperty, (IBinding)new TemplateBinding(TemplatedControl.PaddingProperty));
+                presenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, (IBinding)new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
+                presenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, (IBinding)new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
+                presenter.Bind(ContentPresenter.CornerRadiusProperty, (IBinding)new TemplateBinding(TemplatedControl.CornerRadiusProperty));
                 return border;
             }
 

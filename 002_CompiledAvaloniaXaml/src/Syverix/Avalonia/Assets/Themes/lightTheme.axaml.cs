@@ -55,7 +55,7 @@ public class lightTheme : Styles
             [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme05"),
         });
 
-        Resources.Add("TextBrushScaleHeader1", new SolidColorBrush()
+        Resources.Add("TextBrushScaleHeader6", new SolidColorBrush()
         {
             [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme05"),
         });
