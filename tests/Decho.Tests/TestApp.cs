@@ -10,7 +10,6 @@ using Avalonia.Controls;
 using Avalonia.Headless;
 using Avalonia.Interactivity;
 using Avalonia.ReactiveUI;
-using Avalonia.Themes.Simple;
 using Avalonia.Threading;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
@@ -27,13 +26,7 @@ public static class TestApp
             .UseSkia()
             .UseHeadless(new AvaloniaHeadlessPlatformOptions { UseHeadlessDrawing = false })
             .WithInterFont()
-            .UseReactiveUI()
-            // Until Decho's App includes its theme, controls get their templates from Avalonia's Simple theme.
-            .AfterSetup(b =>
-            {
-                if (b.Instance!.Styles.Count == 0)
-                    b.Instance.Styles.Add(new SimpleTheme());
-            });
+            .UseReactiveUI();
 
     /// <summary>Runs a command that opens a dialog, fills the dialog's text boxes and clicks one of its buttons.</summary>
     public static async Task Answer(Window owner, IObservable<Unit> command, string button, params (string Box, string Text)[] fields)

@@ -195,6 +195,10 @@ public partial class BrushResources
                     Child = new Calendar
                     {
                         Name = "PART_Calendar",
+                        [~Calendar.SelectedDateProperty] = new TemplateBinding(CalendarDatePicker.SelectedDateProperty) { Mode = BindingMode.TwoWay },
+                        [~Calendar.DisplayDateProperty] = Tb(CalendarDatePicker.DisplayDateProperty),
+                        [~Calendar.DisplayDateStartProperty] = Tb(CalendarDatePicker.DisplayDateStartProperty),
+                        [~Calendar.DisplayDateEndProperty] = Tb(CalendarDatePicker.DisplayDateEndProperty),
                         [~Calendar.FirstDayOfWeekProperty] = Tb(CalendarDatePicker.FirstDayOfWeekProperty),
                         [~Calendar.IsTodayHighlightedProperty] = Tb(CalendarDatePicker.IsTodayHighlightedProperty)
                     }
