@@ -24,27 +24,27 @@ namespace CompiledAvaloniaXaml
             public static object Build_3(IServiceProvider serviceProvider)
             {
                 var theme = new ControlTheme(typeof(RepeatButton));
-                theme.Add(TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "RepeatButtonBackground"));
-                theme.Add(TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "RepeatButtonForeground"));
-                theme.Add(TemplateParts.Dynamic(TemplatedControl.BorderThicknessProperty, "RepeatButtonBorderThickness"));
-                theme.Add(TemplateParts.Dynamic(TemplatedControl.CornerRadiusProperty, "RepeatButtonCornerRadius"));
-                theme.Add(TemplateParts.Dynamic(TemplatedControl.PaddingProperty, "RepeatButtonPadding"));
+                theme.Add(TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "RepeatButtonBackground"));
+                theme.Add(TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "RepeatButtonForeground"));
+                theme.Add(TemplateKit.Dyn(TemplatedControl.BorderThicknessProperty, "RepeatButtonBorderThickness"));
+                theme.Add(TemplateKit.Dyn(TemplatedControl.CornerRadiusProperty, "RepeatButtonCornerRadius"));
+                theme.Add(TemplateKit.Dyn(TemplatedControl.PaddingProperty, "RepeatButtonPadding"));
                 theme.Add(new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Center));
                 theme.Add(new Setter(ContentControl.VerticalContentAlignmentProperty, VerticalAlignment.Center));
                 theme.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate
                 {
                     Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_4, serviceProvider)
                 }));
-                theme.Add(PresenterStyle(":pointerover", TemplateParts.Dynamic(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundPointerOver")));
-                theme.Add(PresenterStyle(":pressed", TemplateParts.Dynamic(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundPressed")));
+                theme.Add(PresenterStyle(":pointerover", TemplateKit.Dyn(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundPointerOver")));
+                theme.Add(PresenterStyle(":pressed", TemplateKit.Dyn(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundPressed")));
                 theme.Add(PresenterStyle(":disabled",
-                    TemplateParts.Dynamic(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundDisabled"),
-                    TemplateParts.Dynamic(ContentPresenter.ForegroundProperty, "RepeatButtonForegroundDisabled")));
+                    TemplateKit.Dyn(ContentPresenter.BackgroundProperty, "RepeatButtonBackgroundDisabled"),
+                    TemplateKit.Dyn(ContentPresenter.ForegroundProperty, "RepeatButtonForegroundDisabled")));
                 return theme;
             }
 
             public static object Build_4(IServiceProvider serviceProvider) =>
-                TemplateParts.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope);
+                TemplateKit.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
 
             /// <summary>
             /// The ButtonSpinner template: PART_BorderElement around the content
@@ -56,7 +56,7 @@ namespace CompiledAvaloniaXaml
                 var context = CreateContext(serviceProvider);
                 var scope = context.AvaloniaNameScope;
                 var root = new DataValidationErrors();
-                var border = TemplateParts.Templated(TemplateParts.Part(scope, "PART_BorderElement", new Border()),
+                var border = TemplateKit.Templated(TemplateKit.Named(scope, "PART_BorderElement", new Border()),
                     (Border.BackgroundProperty, TemplatedControl.BackgroundProperty),
                     (Border.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
                     (Border.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
@@ -66,11 +66,11 @@ namespace CompiledAvaloniaXaml
                 var dock = new DockPanel();
                 border.Child = dock;
 
-                var spinnerPanel = TemplateParts.Set(TemplateParts.Part(scope, "PART_SpinnerPanel", new StackPanel()),
+                var spinnerPanel = TemplateKit.Set(TemplateKit.Named(scope, "PART_SpinnerPanel", new StackPanel()),
                     (StackPanel.OrientationProperty, Orientation.Horizontal),
                     (DockPanel.DockProperty, Dock.Right),
                     (Layoutable.MarginProperty, new Thickness(0, 5, 5, 5)));
-                TemplateParts.Templated(spinnerPanel, (Visual.IsVisibleProperty, ButtonSpinner.ShowButtonSpinnerProperty));
+                TemplateKit.Templated(spinnerPanel, (Visual.IsVisibleProperty, ButtonSpinner.ShowButtonSpinnerProperty));
                 dock.Children.Add(spinnerPanel);
                 context.ProvideTargetProperty = StyledElement.ThemeProperty;
                 var buttonTheme = new StaticResourceExtension("ButtonSpinnerRepeatButton").ProvideValue(context);
@@ -80,24 +80,19 @@ namespace CompiledAvaloniaXaml
                     context.ProvideTargetProperty = Path.DataProperty;
                     var data = new StaticResourceExtension(icon).ProvideValue(context);
                     context.ProvideTargetProperty = null;
-                    var glyph = TemplateParts.Set(new Path(), (Path.DataProperty, data), (Shape.StretchProperty, Stretch.Uniform),
+                    var glyph = TemplateKit.Set(new Path(), (Path.DataProperty, data), (Shape.StretchProperty, Stretch.Uniform),
                         (Layoutable.WidthProperty, 12d), (Layoutable.HeightProperty, 8d));
-                    TemplateParts.Templated(glyph, (Shape.FillProperty, TemplatedControl.ForegroundProperty));
-                    spinnerPanel.Children.Add(TemplateParts.Set(TemplateParts.Part(scope, name, new RepeatButton { Content = glyph }),
+                    TemplateKit.Templated(glyph, (Shape.FillProperty, TemplatedControl.ForegroundProperty));
+                    spinnerPanel.Children.Add(TemplateKit.Set(TemplateKit.Named(scope, name, new RepeatButton { Content = glyph }),
                         (StyledElement.ThemeProperty, buttonTheme), (KeyboardNavigation.IsTabStopProperty, false)));
                 }
 
-                dock.Children.Add(TemplateParts.Templated(TemplateParts.Part(scope, "PART_ContentPresenter", new ContentPresenter()),
-                    (ContentPresenter.ContentProperty, ContentControl.ContentProperty),
-                    (ContentPresenter.ContentTemplateProperty, ContentControl.ContentTemplateProperty),
-                    (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty),
-                    (ContentPresenter.HorizontalContentAlignmentProperty, ContentControl.HorizontalContentAlignmentProperty),
-                    (ContentPresenter.VerticalContentAlignmentProperty, ContentControl.VerticalContentAlignmentProperty)));
+                dock.Children.Add(TemplateKit.Templated(TemplateKit.ContentPart(scope), (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty)));
                 return root;
             }
 
             private static Style PresenterStyle(string pseudoClass, params SetterBase[] setters) =>
-                TemplateParts.StyleOf(x => x.Nesting().Class(pseudoClass).Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"), setters);
+                TemplateKit.On(x => x.Nesting().Class(pseudoClass).Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"), setters);
         }
 
         private partial class DropDownButtonClosure
@@ -109,20 +104,15 @@ namespace CompiledAvaloniaXaml
             public static object Build_2(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var root = TemplateParts.Templated(TemplateParts.Part(scope, "RootBorder", new Border()),
+                var root = TemplateKit.Templated(TemplateKit.Named(scope, "RootBorder", new Border()),
                     (Border.BackgroundProperty, TemplatedControl.BackgroundProperty),
                     (Border.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
                     (Border.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
                     (Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty));
-                var grid = TemplateParts.Part(scope, "InnerGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("*,Auto") });
+                var grid = TemplateKit.Named(scope, "InnerGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("*,Auto") });
                 root.Child = grid;
-                grid.Children.Add(TemplateParts.Templated(TemplateParts.Part(scope, "PART_ContentPresenter", new ContentPresenter()),
-                    (ContentPresenter.ContentProperty, ContentControl.ContentProperty),
-                    (ContentPresenter.ContentTemplateProperty, ContentControl.ContentTemplateProperty),
-                    (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty),
-                    (ContentPresenter.HorizontalContentAlignmentProperty, ContentControl.HorizontalContentAlignmentProperty),
-                    (ContentPresenter.VerticalContentAlignmentProperty, ContentControl.VerticalContentAlignmentProperty)));
-                grid.Children.Add(TemplateParts.Set(TemplateParts.Part(scope, "DropDownGlyph", new PathIcon()),
+                grid.Children.Add(TemplateKit.Templated(TemplateKit.ContentPart(scope), (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty)));
+                grid.Children.Add(TemplateKit.Set(TemplateKit.Named(scope, "DropDownGlyph", new PathIcon()),
                     (Grid.ColumnProperty, 1), (PathIcon.DataProperty, Geometry.Parse("M 0 0 L 10 0 L 5 6 Z")),
                     (Layoutable.WidthProperty, 10d), (Layoutable.HeightProperty, 10d),
                     (Layoutable.MarginProperty, new Thickness(0, 0, 10, 0)),
@@ -142,30 +132,25 @@ namespace CompiledAvaloniaXaml
             public static object Build_3(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var root = TemplateParts.Templated(TemplateParts.Part(scope, "RootGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("20,*") }),
+                var root = TemplateKit.Templated(TemplateKit.Named(scope, "RootGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("20,*") }),
                     (Panel.BackgroundProperty, TemplatedControl.BackgroundProperty));
-                var box = TemplateParts.Set(TemplateParts.Part(scope, "NormalRectangle", new Border()),
+                var box = TemplateKit.Set(TemplateKit.Named(scope, "NormalRectangle", new Border()),
                     (Layoutable.WidthProperty, 20d), (Layoutable.HeightProperty, 20d), (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                TemplateParts.Templated(box, (Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty));
-                TemplateParts.Resource(box, (Border.BackgroundProperty, "CheckBoxCheckBackgroundFillUnchecked"));
+                TemplateKit.Templated(box, (Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty));
+                TemplateKit.Res(box, (Border.BackgroundProperty, "CheckBoxCheckBackgroundFillUnchecked"));
                 root.Children.Add(box);
-                var check = TemplateParts.Set(TemplateParts.Part(scope, "CheckGlyph", new Path()),
+                var check = TemplateKit.Set(TemplateKit.Named(scope, "CheckGlyph", new Path()),
                     (Visual.OpacityProperty, 0d), (Shape.StretchProperty, Stretch.Uniform),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center), (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                TemplateParts.Resource(check, (Shape.FillProperty, "CheckBoxCheckForegroundFillChecked"));
+                TemplateKit.Res(check, (Shape.FillProperty, "CheckBoxCheckForegroundFillChecked"));
                 root.Children.Add(check);
-                var dash = TemplateParts.Set(TemplateParts.Part(scope, "IndeterminateGlyph", new Border()),
+                var dash = TemplateKit.Set(TemplateKit.Named(scope, "IndeterminateGlyph", new Border()),
                     (Visual.OpacityProperty, 0d), (Layoutable.WidthProperty, 10d), (Layoutable.HeightProperty, 2d),
                     (Border.CornerRadiusProperty, new CornerRadius(1)),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center), (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                TemplateParts.Resource(dash, (Border.BackgroundProperty, "CheckBoxCheckForegroundFillChecked"));
+                TemplateKit.Res(dash, (Border.BackgroundProperty, "CheckBoxCheckForegroundFillChecked"));
                 root.Children.Add(dash);
-                root.Children.Add(TemplateParts.Set(TemplateParts.Templated(TemplateParts.Part(scope, "PART_ContentPresenter", new ContentPresenter()),
-                        (ContentPresenter.ContentProperty, ContentControl.ContentProperty),
-                        (ContentPresenter.ContentTemplateProperty, ContentControl.ContentTemplateProperty),
-                        (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty),
-                        (ContentPresenter.HorizontalContentAlignmentProperty, ContentControl.HorizontalContentAlignmentProperty),
-                        (ContentPresenter.VerticalContentAlignmentProperty, ContentControl.VerticalContentAlignmentProperty)),
+                root.Children.Add(TemplateKit.Set(TemplateKit.Templated(TemplateKit.ContentPart(scope), (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty)),
                     (Grid.ColumnProperty, 1), (ContentPresenter.RecognizesAccessKeyProperty, true)));
                 return root;
             }
@@ -181,10 +166,10 @@ namespace CompiledAvaloniaXaml
             public static object Build_6(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var root = TemplateParts.Part(scope, "PART_LayoutRoot", new Grid { ColumnDefinitions = new ColumnDefinitions("*,Auto,Auto") });
+                var root = TemplateKit.Named(scope, "PART_LayoutRoot", new Grid { ColumnDefinitions = new ColumnDefinitions("*,Auto,Auto") });
 
                 var primary = Component(scope, "PART_PrimaryButton", 0, Corners.TopLeft | Corners.BottomLeft);
-                TemplateParts.Templated(primary,
+                TemplateKit.Templated(primary,
                     (ContentControl.ContentProperty, ContentControl.ContentProperty),
                     (ContentControl.ContentTemplateProperty, ContentControl.ContentTemplateProperty),
                     (Button.CommandProperty, SplitButton.CommandProperty),
@@ -192,22 +177,22 @@ namespace CompiledAvaloniaXaml
                     (TemplatedControl.PaddingProperty, TemplatedControl.PaddingProperty),
                     (ContentControl.HorizontalContentAlignmentProperty, ContentControl.HorizontalContentAlignmentProperty),
                     (ContentControl.VerticalContentAlignmentProperty, ContentControl.VerticalContentAlignmentProperty));
-                TemplateParts.Resource(primary, (Layoutable.MinWidthProperty, "SplitButtonPrimaryButtonSize"));
+                TemplateKit.Res(primary, (Layoutable.MinWidthProperty, "SplitButtonPrimaryButtonSize"));
                 root.Children.Add(primary);
 
-                var separator = TemplateParts.Set(TemplateParts.Part(scope, "SeparatorBorder", new Border()),
+                var separator = TemplateKit.Set(TemplateKit.Named(scope, "SeparatorBorder", new Border()),
                     (Grid.ColumnProperty, 1), (Border.BorderThicknessProperty, new Thickness(1, 0, 0, 0)));
-                TemplateParts.Resource(separator, (Border.BorderBrushProperty, "SplitButtonSeparatorBorderBrush"), (Layoutable.WidthProperty, "SplitButtonSeparatorWidth"));
+                TemplateKit.Res(separator, (Border.BorderBrushProperty, "SplitButtonSeparatorBorderBrush"), (Layoutable.WidthProperty, "SplitButtonSeparatorWidth"));
                 root.Children.Add(separator);
 
-                var arrow = TemplateParts.Set(new Path(), (Path.DataProperty, Geometry.Parse("M 0 0 L 10 0 L 5 6 Z")),
+                var arrow = TemplateKit.Set(new Path(), (Path.DataProperty, Geometry.Parse("M 0 0 L 10 0 L 5 6 Z")),
                     (Layoutable.WidthProperty, 10d), (Layoutable.HeightProperty, 6d));
-                TemplateParts.Resource(arrow, (Shape.FillProperty, "SplitButtonForeground"));
+                TemplateKit.Res(arrow, (Shape.FillProperty, "SplitButtonForeground"));
                 var secondary = Component(scope, "PART_SecondaryButton", 2, Corners.TopRight | Corners.BottomRight);
-                TemplateParts.Set(secondary, (ContentControl.ContentProperty, arrow), (TemplatedControl.PaddingProperty, new Thickness(0)),
+                TemplateKit.Set(secondary, (ContentControl.ContentProperty, arrow), (TemplatedControl.PaddingProperty, new Thickness(0)),
                     (ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Center),
                     (ContentControl.VerticalContentAlignmentProperty, VerticalAlignment.Center));
-                TemplateParts.Resource(secondary, (Layoutable.MinWidthProperty, "SplitButtonSecondaryButtonSize"));
+                TemplateKit.Res(secondary, (Layoutable.MinWidthProperty, "SplitButtonSecondaryButtonSize"));
                 root.Children.Add(secondary);
                 return root;
             }
@@ -215,13 +200,13 @@ namespace CompiledAvaloniaXaml
             /// <summary>One half of the split button: coloured like the SplitButton, rounded on its outer side.</summary>
             private static Button Component(INameScope scope, string name, int column, Corners corners)
             {
-                var button = TemplateParts.Set(TemplateParts.Part(scope, name, new Button()),
+                var button = TemplateKit.Set(TemplateKit.Named(scope, name, new Button()),
                     (Grid.ColumnProperty, column),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Stretch),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Stretch),
                     (InputElement.FocusableProperty, false),
                     (KeyboardNavigation.IsTabStopProperty, false));
-                TemplateParts.Templated(button,
+                TemplateKit.Templated(button,
                     (TemplatedControl.BackgroundProperty, TemplatedControl.BackgroundProperty),
                     (TemplatedControl.ForegroundProperty, TemplatedControl.ForegroundProperty),
                     (TemplatedControl.BorderBrushProperty, TemplatedControl.BorderBrushProperty),

@@ -11,7 +11,7 @@ using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Media;
 using Avalonia.Styling;
-using static CompiledAvaloniaXaml.BrushResources.ThemeParts;
+using static CompiledAvaloniaXaml.BrushResources.TemplateKit;
 
 namespace CompiledAvaloniaXaml;
 
@@ -24,22 +24,22 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "CalendarViewForeground"),
-                Dynamic(TemplatedControl.BackgroundProperty, "CalendarViewBackground"),
-                Dynamic(TemplatedControl.BorderBrushProperty, "CalendarViewBorderBrush"),
+                Dyn(TemplatedControl.ForegroundProperty, "CalendarViewForeground"),
+                Dyn(TemplatedControl.BackgroundProperty, "CalendarViewBackground"),
+                Dyn(TemplatedControl.BorderBrushProperty, "CalendarViewBorderBrush"),
                 new Setter(TemplatedControl.BorderThicknessProperty, new Thickness(1)),
-                Dynamic(TemplatedControl.CornerRadiusProperty, "CalendarViewCornerRadius"),
-                Dynamic(TemplatedControl.FontSizeProperty, "StandardFontSize"),
+                Dyn(TemplatedControl.CornerRadiusProperty, "CalendarViewCornerRadius"),
+                Dyn(TemplatedControl.FontSizeProperty, "StandardFontSize"),
                 new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Left),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
-                NewStyle(x => x.Nesting().Class(":disabled"), Dynamic(TemplatedControl.ForegroundProperty, "CalendarViewForegroundDisabled"))
+                On(x => x.Nesting().Class(":disabled"), Dyn(TemplatedControl.ForegroundProperty, "CalendarViewForegroundDisabled"))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new StackPanel
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new StackPanel
         {
             Name = "PART_Root",
             ClipToBounds = true,
@@ -71,28 +71,28 @@ public partial class BrushResources
                 new Setter(Layoutable.MinHeightProperty, 40d),
                 new Setter(Layoutable.MarginProperty, new Thickness(1)),
                 new Setter(TemplatedControl.PaddingProperty, new Thickness(0)),
-                Dynamic(TemplatedControl.BackgroundProperty, "CalendarButtonBackground"),
-                Dynamic(TemplatedControl.ForegroundProperty, "CalendarButtonForeground"),
-                Dynamic(TemplatedControl.FontSizeProperty, "StandardFontSize"),
+                Dyn(TemplatedControl.BackgroundProperty, "CalendarButtonBackground"),
+                Dyn(TemplatedControl.ForegroundProperty, "CalendarButtonForeground"),
+                Dyn(TemplatedControl.FontSizeProperty, "StandardFontSize"),
                 new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Center),
                 new Setter(ContentControl.VerticalContentAlignmentProperty, VerticalAlignment.Center),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
-                Cell(":pointerover", Dynamic(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundPointerOver")),
-                Cell(":pressed", Dynamic(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundPressed")),
-                Cell(":selected", Dynamic(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelected"),
-                    Dynamic(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundSelected")),
-                Cell(":selected:pointerover", Dynamic(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelectedPointerOver")),
-                Cell(":selected:pressed", Dynamic(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelectedPressed")),
-                Cell(":inactive", Dynamic(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundOutOfScope")),
-                Cell(":disabled", Dynamic(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundDisabled"))
+                Cell(":pointerover", Dyn(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundPointerOver")),
+                Cell(":pressed", Dyn(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundPressed")),
+                Cell(":selected", Dyn(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelected"),
+                    Dyn(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundSelected")),
+                Cell(":selected:pointerover", Dyn(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelectedPointerOver")),
+                Cell(":selected:pressed", Dyn(ContentPresenter.BackgroundProperty, "CalendarButtonBackgroundSelectedPressed")),
+                Cell(":inactive", Dyn(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundOutOfScope")),
+                Cell(":disabled", Dyn(ContentPresenter.ForegroundProperty, "CalendarButtonForegroundDisabled"))
             }
         };
 
         /// <summary>The presenter of a cell in the given states, e.g. ":selected:pointerover".</summary>
-        private static Style Cell(string states, params SetterBase[] setters) => NewStyle(x =>
+        private static Style Cell(string states, params SetterBase[] setters) => On(x =>
         {
             var selector = x.Nesting();
             foreach (var state in states.Split(':', StringSplitOptions.RemoveEmptyEntries))
@@ -100,7 +100,7 @@ public partial class BrushResources
             return selector.Template().OfType<ContentPresenter>().Name("PART_ContentPresenter");
         }, setters);
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, ContentPart());
+        public static object Build_2(IServiceProvider sp) => ContentPart(CreateContext(sp).AvaloniaNameScope, decorated: true);
     }
 
     /// <summary>
@@ -113,20 +113,20 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "TextBoxForeground"),
-                Dynamic(TemplatedControl.BackgroundProperty, "TextBoxBackground"),
-                Dynamic(TemplatedControl.BorderBrushProperty, "TextBoxBorderBrush"),
-                Dynamic(TemplatedControl.BorderThicknessProperty, "TextBoxBorderThickness"),
-                Dynamic(TemplatedControl.CornerRadiusProperty, "TextBoxCornerRadius"),
-                Dynamic(TemplatedControl.PaddingProperty, "CalendarDatePickerPadding"),
-                Dynamic(Layoutable.MinHeightProperty, "CalendarDatePickerMinHeight"),
+                Dyn(TemplatedControl.ForegroundProperty, "TextBoxForeground"),
+                Dyn(TemplatedControl.BackgroundProperty, "TextBoxBackground"),
+                Dyn(TemplatedControl.BorderBrushProperty, "TextBoxBorderBrush"),
+                Dyn(TemplatedControl.BorderThicknessProperty, "TextBoxBorderThickness"),
+                Dyn(TemplatedControl.CornerRadiusProperty, "TextBoxCornerRadius"),
+                Dyn(TemplatedControl.PaddingProperty, "CalendarDatePickerPadding"),
+                Dyn(Layoutable.MinHeightProperty, "CalendarDatePickerMinHeight"),
                 new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Left),
                 new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Grid
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Grid
         {
             ColumnDefinitions = new ColumnDefinitions("*,Auto"),
             Children =
@@ -155,7 +155,7 @@ public partial class BrushResources
                     Padding = new Thickness(4),
                     VerticalAlignment = VerticalAlignment.Center,
                     [Grid.ColumnProperty] = 1,
-                    [!StyledElement.ThemeProperty] = Res("CalendarButton"),
+                    [!StyledElement.ThemeProperty] = DynamicResource("CalendarButton"),
                     // A calendar leaf with today's day number on it.
                     Content = new Viewbox
                     {
@@ -177,7 +177,7 @@ public partial class BrushResources
                                     Margin = new Thickness(0, 8, 0, 0),
                                     HorizontalAlignment = HorizontalAlignment.Center,
                                     VerticalAlignment = VerticalAlignment.Center,
-                                    [!TextBlock.FontSizeProperty] = Res("CalendarDatePickerCurrentDayFontSize")
+                                    [!TextBlock.FontSizeProperty] = DynamicResource("CalendarDatePickerCurrentDayFontSize")
                                 }
                             }
                         }
@@ -222,17 +222,17 @@ public partial class BrushResources
                 new Setter(TemplatedControl.PaddingProperty, new Thickness(8, 4)),
                 new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Center),
                 new Setter(ContentControl.VerticalContentAlignmentProperty, VerticalAlignment.Center),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
-                NewStyle(x => x.Nesting().Class(":pointerover"), Dynamic(TemplatedControl.ForegroundProperty, "CalendarViewForegroundPointerOver")),
-                NewStyle(x => x.Nesting().Class(":pressed"), Dynamic(TemplatedControl.ForegroundProperty, "CalendarViewForegroundPressed")),
-                NewStyle(x => x.Nesting().Class(":disabled"), Dynamic(TemplatedControl.ForegroundProperty, "CalendarViewForegroundDisabled"))
+                On(x => x.Nesting().Class(":pointerover"), Dyn(TemplatedControl.ForegroundProperty, "CalendarViewForegroundPointerOver")),
+                On(x => x.Nesting().Class(":pressed"), Dyn(TemplatedControl.ForegroundProperty, "CalendarViewForegroundPressed")),
+                On(x => x.Nesting().Class(":disabled"), Dyn(TemplatedControl.ForegroundProperty, "CalendarViewForegroundDisabled"))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, ContentPart());
+        public static object Build_2(IServiceProvider sp) => ContentPart(CreateContext(sp).AvaloniaNameScope, decorated: true);
 
         public static unsafe object Build_3(IServiceProvider sp) => new ControlTheme(typeof(CalendarItem))
         {
@@ -242,7 +242,7 @@ public partial class BrushResources
                 {
                     Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((IntPtr)(delegate*<IServiceProvider, object>)&Build_5, sp)
                 }),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_4, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_4, sp))
             }
         };
 
@@ -261,7 +261,7 @@ public partial class BrushResources
                     [!Shape.StrokeProperty] = ButtonForeground()
                 }
             };
-            return Named(sp, new Border
+            return RegisterNames(sp, new Border
             {
                 [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
                 [~Border.BorderBrushProperty] = Tb(TemplatedControl.BorderBrushProperty),
@@ -334,14 +334,14 @@ public partial class BrushResources
             {
                 Children =
                 {
-                    Low(new Ellipse
+                    Set(new Ellipse
                     {
                         Name = "TodayHighlight",
                         Width = 32,
                         Height = 32,
                         HorizontalAlignment = HorizontalAlignment.Center,
                         VerticalAlignment = VerticalAlignment.Center
-                    }, Visual.IsVisibleProperty, false),
+                    }, (Visual.IsVisibleProperty, false)),
                     new ContentControl
                     {
                         Name = "PART_ContentPresenter",

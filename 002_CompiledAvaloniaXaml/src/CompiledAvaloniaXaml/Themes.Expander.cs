@@ -137,7 +137,7 @@ namespace CompiledAvaloniaXaml
                         [!ContentPresenter.ContentTemplateProperty] = Tb(HeaderedContentControl.HeaderTemplateProperty),
                     }),
                 });
-                WithTemplateValue(header, StyledElement.ThemeProperty, Static(context, "ExpanderToggleButtonTheme"));
+                Set(header, (StyledElement.ThemeProperty, Static(context, "ExpanderToggleButtonTheme")));
                 var presenter = ContentPart(scope);
                 var content = Named(scope, "ExpanderContent", new Border
                 {

@@ -36,28 +36,28 @@ namespace CompiledAvaloniaXaml
             public static object Build_2(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var root = TemplateParts.Part(scope, "PART_Root", new DockPanel());
+                var root = TemplateKit.Named(scope, "PART_Root", new DockPanel());
 
-                var navigation = TemplateParts.Set(new DockPanel(), (DockPanel.DockProperty, Dock.Top), (Layoutable.MarginProperty, new Thickness(0, 0, 0, 4)));
-                navigation.Children.Add(Bound(TemplateParts.Set(new Button { Content = "Up" }, (Layoutable.MarginProperty, new Thickness(0, 0, 4, 0))),
+                var navigation = TemplateKit.Set(new DockPanel(), (DockPanel.DockProperty, Dock.Top), (Layoutable.MarginProperty, new Thickness(0, 0, 0, 4)));
+                navigation.Children.Add(Bound(TemplateKit.Set(new Button { Content = "Up" }, (Layoutable.MarginProperty, new Thickness(0, 0, 4, 0))),
                     (Button.CommandProperty, "GoUp")));
                 navigation.Children.Add(Bound(new TextBox(), (TextBox.TextProperty, "Location")));
                 root.Children.Add(navigation);
 
-                var bottom = TemplateParts.Set(new DockPanel(), (DockPanel.DockProperty, Dock.Bottom), (Layoutable.MarginProperty, new Thickness(0, 4, 0, 0)));
-                var actions = TemplateParts.Set(new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 }, (DockPanel.DockProperty, Dock.Right));
+                var bottom = TemplateKit.Set(new DockPanel(), (DockPanel.DockProperty, Dock.Bottom), (Layoutable.MarginProperty, new Thickness(0, 4, 0, 0)));
+                var actions = TemplateKit.Set(new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 }, (DockPanel.DockProperty, Dock.Right));
                 actions.Children.Add(Bound(new Button { Content = "OK" }, (Button.CommandProperty, "Ok")));
                 actions.Children.Add(Bound(new Button { Content = "Cancel" }, (Button.CommandProperty, "Cancel")));
                 bottom.Children.Add(actions);
-                bottom.Children.Add(Bound(TemplateParts.Set(new ComboBox(), (DockPanel.DockProperty, Dock.Right), (Layoutable.MarginProperty, new Thickness(4, 0))),
+                bottom.Children.Add(Bound(TemplateKit.Set(new ComboBox(), (DockPanel.DockProperty, Dock.Right), (Layoutable.MarginProperty, new Thickness(4, 0))),
                     (ItemsControl.ItemsSourceProperty, "Filters"), (SelectingItemsControl.SelectedItemProperty, "SelectedFilter"), (Visual.IsVisibleProperty, "ShowFilters")));
                 bottom.Children.Add(Bound(new TextBox(), (TextBox.TextProperty, "FileName"), (Visual.IsVisibleProperty, "!SelectingFolder")));
                 root.Children.Add(bottom);
 
-                root.Children.Add(Bound(TemplateParts.Set(TemplateParts.Part(scope, "PART_QuickLinks", new ListBox { ItemTemplate = ItemName() }),
+                root.Children.Add(Bound(TemplateKit.Set(TemplateKit.Named(scope, "PART_QuickLinks", new ListBox { ItemTemplate = ItemName() }),
                         (DockPanel.DockProperty, Dock.Left), (Layoutable.MaxWidthProperty, 200d), (Layoutable.MarginProperty, new Thickness(0, 0, 4, 0))),
                     (ItemsControl.ItemsSourceProperty, "QuickLinks"), (SelectingItemsControl.SelectedIndexProperty, "QuickLinksSelectedIndex")));
-                root.Children.Add(Bound(TemplateParts.Part(scope, "PART_Files", new ListBox { ItemTemplate = ItemName() }),
+                root.Children.Add(Bound(TemplateKit.Named(scope, "PART_Files", new ListBox { ItemTemplate = ItemName() }),
                     (ItemsControl.ItemsSourceProperty, "Items"), (ListBox.SelectedItemsProperty, "SelectedItems"), (ListBox.SelectionModeProperty, "SelectionMode")));
                 return root;
             }
@@ -76,7 +76,7 @@ namespace CompiledAvaloniaXaml
             public static object Build_13(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var root = TemplateParts.Part(scope, "PART_Root", new StackPanel { Spacing = 8, Margin = new Thickness(16) });
+                var root = TemplateKit.Named(scope, "PART_Root", new StackPanel { Spacing = 8, Margin = new Thickness(16) });
                 root.Children.Add(new TextBlock
                 {
                     TextWrapping = Avalonia.Media.TextWrapping.Wrap,

@@ -2,7 +2,9 @@ using System;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
+using Avalonia.Controls.Primitives;
 using Avalonia.Data;
+using Avalonia.LogicalTree;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
@@ -15,14 +17,19 @@ namespace CompiledAvaloniaXaml
     public partial class BrushResources
     {
         /// <summary>
-        /// The pieces the window, list, menu and text themes are built from: setters over resource
+        /// The pieces the control themes in Themes.*.cs are built from: setters over resource
         /// keys, nested styles, template-part selectors, deferred template bodies and named parts.
+        /// Values in a template are set at Template priority, as the XAML compiler sets them, so
+        /// the themes' state styles can still replace them.
         /// </summary>
-        internal static class TemplateKit
+        internal static partial class TemplateKit
         {
             /// <summary>A setter whose value follows the resource, so a theme switch reaches it.</summary>
             public static Setter Dyn(AvaloniaProperty property, string key) =>
                 new Setter(property, new DynamicResourceExtension(key));
+
+            /// <summary>A DynamicResource to bind a property to directly (<c>[!property] = ...</c>).</summary>
+            public static DynamicResourceExtension DynamicResource(string key) => new DynamicResourceExtension(key);
 
             /// <summary>
             /// Binds template-part properties to resources at template priority, as XAML does
@@ -47,19 +54,37 @@ namespace CompiledAvaloniaXaml
                 new StaticResourceExtension(key).ProvideValue(context);
 
             /// <summary>
-            /// A value set at template priority, as the XAML compiler sets template values, so the
-            /// theme's state styles can still replace it.
+            /// Values set at template priority, as the XAML compiler sets template values, so the
+            /// theme's state styles can still replace them.
             /// </summary>
-            public static T WithTemplateValue<T>(T element, AvaloniaProperty property, object value) where T : AvaloniaObject
+            public static T Set<T>(T target, params (AvaloniaProperty Property, object Value)[] values) where T : AvaloniaObject
             {
-                element.SetValue(property, value, BindingPriority.Template);
-                return element;
+                foreach (var (property, value) in values)
+                    target.SetValue(property, value, BindingPriority.Template);
+                return target;
             }
 
             public static TemplateBinding Tb(AvaloniaProperty property) => new TemplateBinding(property);
 
             public static TemplateBinding TbTwoWay(AvaloniaProperty property) =>
                 new TemplateBinding(property) { Mode = BindingMode.TwoWay };
+
+            /// <summary>Binds each target property to the templated control's property.</summary>
+            public static T Templated<T>(T target, params (AvaloniaProperty Property, AvaloniaProperty Source)[] bindings) where T : AvaloniaObject
+            {
+                foreach (var (property, source) in bindings)
+                    target.Bind(property, (IBinding)new TemplateBinding(source));
+                return target;
+            }
+
+            public static Binding FromParent(string path) =>
+                new Binding(path) { RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) };
+
+            /// <summary>The foreground of the button a glyph sits in, for the glyph's stroke.</summary>
+            public static Binding ButtonForeground() => new Binding("Foreground")
+            {
+                RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(Button) }
+            };
 
             /// <summary>A control theme holding the given setters and nested styles, in order.</summary>
             public static ControlTheme ThemeFor(Type targetType, params object[] items)
@@ -69,12 +94,15 @@ namespace CompiledAvaloniaXaml
                 return theme;
             }
 
+            /// <summary>A style holding the given setters and nested styles, in order.</summary>
             public static Style On(Selector selector, params object[] items)
             {
                 var style = new Style { Selector = selector };
                 Fill(style, items);
                 return style;
             }
+
+            public static Style On(Func<Selector, Selector> selector, params object[] items) => On(selector(null), items);
 
             private static void Fill(StyleBase style, object[] items)
             {
@@ -103,6 +131,7 @@ namespace CompiledAvaloniaXaml
             public static unsafe object Deferred(delegate*<IServiceProvider, object> body, IServiceProvider context) =>
                 XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((IntPtr)body, context);
 
+            /// <summary>The template body is built by <paramref name="body"/> each time it is applied.</summary>
             public static unsafe ControlTemplate TemplateFrom(delegate*<IServiceProvider, object> body, IServiceProvider context) =>
                 new ControlTemplate { Content = Deferred(body, context) };
 
@@ -115,17 +144,49 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// The ContentPresenter every content control looks up as PART_ContentPresenter,
-            /// showing the control's content with its template and alignments.
+            /// Registers every named element of a freshly built template in the template's name scope,
+            /// where the control looks its parts up, and returns the root.
             /// </summary>
-            public static ContentPresenter ContentPart(INameScope scope) =>
-                Named(scope, "PART_ContentPresenter", new ContentPresenter
+            public static object RegisterNames(IServiceProvider sp, Control root)
+            {
+                var scope = (INameScope)sp.GetService(typeof(INameScope));
+                void Register(ILogical element)
+                {
+                    if (element is StyledElement { Name: { } name } styled)
+                        scope.Register(name, styled);
+                    foreach (var child in element.LogicalChildren)
+                        Register(child);
+                }
+                Register(root);
+                return root;
+            }
+
+            /// <summary>
+            /// The ContentPresenter every content control looks up as PART_ContentPresenter,
+            /// showing the control's content with its template and alignments. <paramref name="decorated"/>
+            /// also draws the control's background, border, corners and padding (the whole template
+            /// of the plain button and item themes); <paramref name="foreground"/> also takes its foreground.
+            /// </summary>
+            public static ContentPresenter ContentPart(INameScope scope, bool decorated = false, bool foreground = false)
+            {
+                var presenter = Named(scope, "PART_ContentPresenter", new ContentPresenter
                 {
                     [!ContentPresenter.ContentProperty] = Tb(ContentControl.ContentProperty),
                     [!ContentPresenter.ContentTemplateProperty] = Tb(ContentControl.ContentTemplateProperty),
                     [!ContentPresenter.HorizontalContentAlignmentProperty] = Tb(ContentControl.HorizontalContentAlignmentProperty),
                     [!ContentPresenter.VerticalContentAlignmentProperty] = Tb(ContentControl.VerticalContentAlignmentProperty),
                 });
+                if (decorated)
+                    Templated(presenter,
+                        (ContentPresenter.BackgroundProperty, TemplatedControl.BackgroundProperty),
+                        (ContentPresenter.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
+                        (ContentPresenter.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
+                        (ContentPresenter.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty),
+                        (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty));
+                if (foreground)
+                    Templated(presenter, (ContentPresenter.ForegroundProperty, TemplatedControl.ForegroundProperty));
+                return presenter;
+            }
 
             /// <summary>A Border drawing the templated control's background, border and corners.</summary>
             public static Border Frame(Control child) => new Border

@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml
             }
 
             public static object Build_2(IServiceProvider serviceProvider) =>
-                DecoratedContent(CreateContext(serviceProvider).AvaloniaNameScope);
+                ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
         }
 
         private partial class LabelClosure
@@ -117,26 +117,10 @@ namespace CompiledAvaloniaXaml
 
             public static object Build_2(IServiceProvider serviceProvider)
             {
-                var presenter = DecoratedContent(CreateContext(serviceProvider).AvaloniaNameScope);
+                var presenter = ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
                 presenter.RecognizesAccessKey = true;
                 return presenter;
             }
-        }
-
-        /// <summary>
-        /// PART_ContentPresenter drawing the control's background, border, corners and padding
-        /// around its content (list items, labels).
-        /// </summary>
-        private static ContentPresenter DecoratedContent(INameScope scope)
-        {
-            var presenter = ContentPart(scope);
-            presenter[!ContentPresenter.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty);
-            presenter[!ContentPresenter.BorderBrushProperty] = Tb(TemplatedControl.BorderBrushProperty);
-            presenter[!ContentPresenter.BorderThicknessProperty] = Tb(TemplatedControl.BorderThicknessProperty);
-            presenter[!ContentPresenter.CornerRadiusProperty] = Tb(TemplatedControl.CornerRadiusProperty);
-            presenter[!ContentPresenter.PaddingProperty] = Tb(TemplatedControl.PaddingProperty);
-            presenter[!ContentPresenter.ForegroundProperty] = Tb(TemplatedControl.ForegroundProperty);
-            return presenter;
         }
 
         private partial class HeaderedContentControlClosure

@@ -276,9 +276,9 @@ namespace CompiledAvaloniaXaml
                     return control;
                 }
                 ContentControl IconBox(string name) =>
-                    WithTemplateValue(WithTemplateValue(Res(Named(scope, name, new ContentControl { Width = 16, Height = 16 }),
+                    Set(Res(Named(scope, name, new ContentControl { Width = 16, Height = 16 }),
                         (Layoutable.MarginProperty, "MenuIconPresenterMargin")),
-                        Visual.IsVisibleProperty, false), StyledElement.ThemeProperty, iconTheme);
+                        (Visual.IsVisibleProperty, false), (StyledElement.ThemeProperty, iconTheme));
 
                 var icon = IconBox("PART_IconPresenter");
                 icon[!ContentControl.ContentProperty] = Tb(MenuItem.IconProperty);

@@ -13,7 +13,7 @@ using Avalonia.Input;
 using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Styling;
-using static CompiledAvaloniaXaml.BrushResources.ThemeParts;
+using static CompiledAvaloniaXaml.BrushResources.TemplateKit;
 
 namespace CompiledAvaloniaXaml;
 
@@ -26,18 +26,18 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "TextBoxForeground"),
-                Dynamic(TemplatedControl.BackgroundProperty, "TextBoxBackground"),
-                Dynamic(TemplatedControl.BorderBrushProperty, "TextBoxBorderBrush"),
-                Dynamic(TemplatedControl.BorderThicknessProperty, "TextBoxBorderThickness"),
-                Dynamic(TemplatedControl.CornerRadiusProperty, "TextBoxCornerRadius"),
-                Dynamic(TemplatedControl.PaddingProperty, "TextBoxPadding"),
-                Dynamic(AutoCompleteBox.MaxDropDownHeightProperty, "AutoCompleteListMaxHeight"),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                Dyn(TemplatedControl.ForegroundProperty, "TextBoxForeground"),
+                Dyn(TemplatedControl.BackgroundProperty, "TextBoxBackground"),
+                Dyn(TemplatedControl.BorderBrushProperty, "TextBoxBorderBrush"),
+                Dyn(TemplatedControl.BorderThicknessProperty, "TextBoxBorderThickness"),
+                Dyn(TemplatedControl.CornerRadiusProperty, "TextBoxCornerRadius"),
+                Dyn(TemplatedControl.PaddingProperty, "TextBoxPadding"),
+                Dyn(AutoCompleteBox.MaxDropDownHeightProperty, "AutoCompleteListMaxHeight"),
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Grid
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Grid
         {
             Name = "PART_LayoutRoot",
             Children =
@@ -67,17 +67,17 @@ public partial class BrushResources
                     [~Layoutable.MaxHeightProperty] = Tb(AutoCompleteBox.MaxDropDownHeightProperty),
                     Child = new Border
                     {
-                        [!Border.BackgroundProperty] = Res("AutoCompleteBoxSuggestionsListBackground"),
-                        [!Border.BorderBrushProperty] = Res("AutoCompleteBoxSuggestionsListBorderBrush"),
-                        [!Border.BorderThicknessProperty] = Res("AutoCompleteListBorderThickness"),
-                        [!Border.CornerRadiusProperty] = Res("AutoCompleteBoxSuggestionsListCorerRadius"),
-                        [!Border.PaddingProperty] = Res("AutoCompleteListMargin"),
+                        [!Border.BackgroundProperty] = DynamicResource("AutoCompleteBoxSuggestionsListBackground"),
+                        [!Border.BorderBrushProperty] = DynamicResource("AutoCompleteBoxSuggestionsListBorderBrush"),
+                        [!Border.BorderThicknessProperty] = DynamicResource("AutoCompleteListBorderThickness"),
+                        [!Border.CornerRadiusProperty] = DynamicResource("AutoCompleteBoxSuggestionsListCorerRadius"),
+                        [!Border.PaddingProperty] = DynamicResource("AutoCompleteListMargin"),
                         Child = new ListBox
                         {
                             Name = "PART_SelectingItemsControl",
                             Background = Brushes.Transparent,
                             BorderThickness = new Thickness(0),
-                            [!Layoutable.MarginProperty] = Res("AutoCompleteListPadding"),
+                            [!Layoutable.MarginProperty] = DynamicResource("AutoCompleteListPadding"),
                             [~ItemsControl.ItemTemplateProperty] = Tb(AutoCompleteBox.ItemTemplateProperty)
                         }
                     }
@@ -93,14 +93,14 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "ComboBoxForeground"),
-                Dynamic(TemplatedControl.BackgroundProperty, "ComboBoxBackground"),
-                Dynamic(TemplatedControl.BorderBrushProperty, "ComboBoxBorderBrush"),
-                Dynamic(TemplatedControl.BorderThicknessProperty, "ComboBoxBorderThemeThickness"),
-                Dynamic(TemplatedControl.CornerRadiusProperty, "ComboBoxCornerRadius"),
-                Dynamic(TemplatedControl.PaddingProperty, "ComboBoxPadding"),
-                Dynamic(Layoutable.MinHeightProperty, "ComboBoxMinHeight"),
-                Dynamic(ComboBox.PlaceholderForegroundProperty, "ComboBoxPlaceHolderForeground"),
+                Dyn(TemplatedControl.ForegroundProperty, "ComboBoxForeground"),
+                Dyn(TemplatedControl.BackgroundProperty, "ComboBoxBackground"),
+                Dyn(TemplatedControl.BorderBrushProperty, "ComboBoxBorderBrush"),
+                Dyn(TemplatedControl.BorderThicknessProperty, "ComboBoxBorderThemeThickness"),
+                Dyn(TemplatedControl.CornerRadiusProperty, "ComboBoxCornerRadius"),
+                Dyn(TemplatedControl.PaddingProperty, "ComboBoxPadding"),
+                Dyn(Layoutable.MinHeightProperty, "ComboBoxMinHeight"),
+                Dyn(ComboBox.PlaceholderForegroundProperty, "ComboBoxPlaceHolderForeground"),
                 new Setter(ComboBox.MaxDropDownHeightProperty, 504d),
                 new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Left),
                 new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center),
@@ -108,26 +108,26 @@ public partial class BrushResources
                 new Setter(ComboBox.VerticalContentAlignmentProperty, VerticalAlignment.Center),
                 new Setter(ScrollViewer.HorizontalScrollBarVisibilityProperty, ScrollBarVisibility.Disabled),
                 new Setter(ScrollViewer.VerticalScrollBarVisibilityProperty, ScrollBarVisibility.Auto),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
-                NewStyle(x => x.Nesting().Class(":pointerover").Template().OfType<Border>().Name("Background"),
-                    Dynamic(Border.BackgroundProperty, "ComboBoxBackgroundPointerOver")),
-                NewStyle(x => x.Nesting().Class(":pressed").Template().OfType<Border>().Name("Background"),
-                    Dynamic(Border.BackgroundProperty, "ComboBoxBackgroundPressed")),
-                NewStyle(x => x.Nesting().Class(":focus-within"),
-                    Dynamic(TemplatedControl.ForegroundProperty, "ComboBoxForegroundFocused")),
-                NewStyle(x => x.Nesting().Class(":focus-within").Class(":pressed"),
-                    Dynamic(TemplatedControl.ForegroundProperty, "ComboBoxForegroundFocusedPressed")),
-                NewStyle(x => x.Nesting().Class(":disabled").Template().OfType<Border>().Name("Background"),
-                    Dynamic(Border.BackgroundProperty, "ComboBoxBackgroundDisabled")),
-                NewStyle(x => x.Nesting().Class(":disabled"),
-                    Dynamic(TemplatedControl.ForegroundProperty, "ComboBoxForegroundDisabled"))
+                On(x => x.Nesting().Class(":pointerover").Template().OfType<Border>().Name("Background"),
+                    Dyn(Border.BackgroundProperty, "ComboBoxBackgroundPointerOver")),
+                On(x => x.Nesting().Class(":pressed").Template().OfType<Border>().Name("Background"),
+                    Dyn(Border.BackgroundProperty, "ComboBoxBackgroundPressed")),
+                On(x => x.Nesting().Class(":focus-within"),
+                    Dyn(TemplatedControl.ForegroundProperty, "ComboBoxForegroundFocused")),
+                On(x => x.Nesting().Class(":focus-within").Class(":pressed"),
+                    Dyn(TemplatedControl.ForegroundProperty, "ComboBoxForegroundFocusedPressed")),
+                On(x => x.Nesting().Class(":disabled").Template().OfType<Border>().Name("Background"),
+                    Dyn(Border.BackgroundProperty, "ComboBoxBackgroundDisabled")),
+                On(x => x.Nesting().Class(":disabled"),
+                    Dyn(TemplatedControl.ForegroundProperty, "ComboBoxForegroundDisabled"))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Grid
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Grid
         {
             ColumnDefinitions = new ColumnDefinitions("*,32"),
             Children =
@@ -164,7 +164,7 @@ public partial class BrushResources
                 new TextBox
                 {
                     Name = "PART_EditableTextBox",
-                    [!TemplatedControl.PaddingProperty] = Res("ComboBoxEditableTextPadding"),
+                    [!TemplatedControl.PaddingProperty] = DynamicResource("ComboBoxEditableTextPadding"),
                     [~TextBox.TextProperty] = new TemplateBinding(ComboBox.TextProperty) { Mode = BindingMode.TwoWay },
                     [~TextBox.WatermarkProperty] = Tb(ComboBox.PlaceholderTextProperty),
                     [~Visual.IsVisibleProperty] = Tb(ComboBox.IsEditableProperty)
@@ -194,11 +194,11 @@ public partial class BrushResources
                     Child = new Border
                     {
                         Name = "PopupBorder",
-                        [!Border.BackgroundProperty] = Res("ComboBoxDropDownBackground"),
-                        [!Border.BorderBrushProperty] = Res("ComboBoxDropDownBorderBrush"),
-                        [!Border.BorderThicknessProperty] = Res("ComboBoxDropdownBorderThickness"),
-                        [!Border.PaddingProperty] = Res("ComboBoxDropdownBorderPadding"),
-                        [!Border.CornerRadiusProperty] = Res("ComboBoxDropdownCornerRadius"),
+                        [!Border.BackgroundProperty] = DynamicResource("ComboBoxDropDownBackground"),
+                        [!Border.BorderBrushProperty] = DynamicResource("ComboBoxDropDownBorderBrush"),
+                        [!Border.BorderThicknessProperty] = DynamicResource("ComboBoxDropdownBorderThickness"),
+                        [!Border.PaddingProperty] = DynamicResource("ComboBoxDropdownBorderPadding"),
+                        [!Border.CornerRadiusProperty] = DynamicResource("ComboBoxDropdownCornerRadius"),
                         Child = new ScrollViewer
                         {
                             [~ScrollViewer.HorizontalScrollBarVisibilityProperty] = Tb(ScrollViewer.HorizontalScrollBarVisibilityProperty),
@@ -222,13 +222,13 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "ComboBoxItemForeground"),
-                Dynamic(TemplatedControl.BackgroundProperty, "ComboBoxItemBackground"),
-                Dynamic(TemplatedControl.PaddingProperty, "ComboBoxItemPadding"),
-                Dynamic(Layoutable.MarginProperty, "ComboBoxItemMargin"),
-                Dynamic(TemplatedControl.CornerRadiusProperty, "ComboBoxItemCornerRadius"),
+                Dyn(TemplatedControl.ForegroundProperty, "ComboBoxItemForeground"),
+                Dyn(TemplatedControl.BackgroundProperty, "ComboBoxItemBackground"),
+                Dyn(TemplatedControl.PaddingProperty, "ComboBoxItemPadding"),
+                Dyn(Layoutable.MarginProperty, "ComboBoxItemMargin"),
+                Dyn(TemplatedControl.CornerRadiusProperty, "ComboBoxItemCornerRadius"),
                 new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Stretch),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
@@ -244,11 +244,11 @@ public partial class BrushResources
 
         /// <summary>The presenter's background and text take ComboBoxItemBackground/Foreground + suffix in that state.</summary>
         private static Style State(Func<Selector, Selector> state, string suffix) =>
-            NewStyle(x => state(x.Nesting()).Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
-                Dynamic(ContentPresenter.BackgroundProperty, "ComboBoxItemBackground" + suffix),
-                Dynamic(ContentPresenter.ForegroundProperty, "ComboBoxItemForeground" + suffix));
+            On(x => state(x.Nesting()).Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
+                Dyn(ContentPresenter.BackgroundProperty, "ComboBoxItemBackground" + suffix),
+                Dyn(ContentPresenter.ForegroundProperty, "ComboBoxItemForeground" + suffix));
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, ContentPart());
+        public static object Build_2(IServiceProvider sp) => ContentPart(CreateContext(sp).AvaloniaNameScope, decorated: true);
     }
 
     /// <summary>HyperlinkButton.xaml: link-coloured text, purple once visited.</summary>
@@ -258,30 +258,30 @@ public partial class BrushResources
         {
             Setters =
             {
-                Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForeground"),
+                Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForeground"),
                 new Setter(TemplatedControl.BackgroundProperty, Brushes.Transparent),
                 new Setter(TemplatedControl.BorderThicknessProperty, new Thickness(0)),
-                Dynamic(TemplatedControl.PaddingProperty, "ButtonPadding"),
+                Dyn(TemplatedControl.PaddingProperty, "ButtonPadding"),
                 new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Left),
                 new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center),
                 new Setter(InputElement.CursorProperty, new Cursor(StandardCursorType.Hand)),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
                 // The theme has no HyperlinkButtonForegroundPointerOver; its pointer-over brush
                 // (Blue06, the twin of the visited Purple06) is the one named BackgroundPointerOver.
-                NewStyle(x => x.Nesting().Class(":pointerover"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonBackgroundPointerOver")),
-                NewStyle(x => x.Nesting().Class(":pressed"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundPressed")),
-                NewStyle(x => x.Nesting().Class(":disabled"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundDisabled")),
-                NewStyle(x => x.Nesting().Class(":visited"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisited")),
-                NewStyle(x => x.Nesting().Class(":visited").Class(":pointerover"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedPointerOver")),
-                NewStyle(x => x.Nesting().Class(":visited").Class(":pressed"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedPressed")),
-                NewStyle(x => x.Nesting().Class(":visited").Class(":disabled"), Dynamic(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedDisabled"))
+                On(x => x.Nesting().Class(":pointerover"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonBackgroundPointerOver")),
+                On(x => x.Nesting().Class(":pressed"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundPressed")),
+                On(x => x.Nesting().Class(":disabled"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundDisabled")),
+                On(x => x.Nesting().Class(":visited"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisited")),
+                On(x => x.Nesting().Class(":visited").Class(":pointerover"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedPointerOver")),
+                On(x => x.Nesting().Class(":visited").Class(":pressed"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedPressed")),
+                On(x => x.Nesting().Class(":visited").Class(":disabled"), Dyn(TemplatedControl.ForegroundProperty, "HyperlinkButtonForegroundVisitedDisabled"))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, ContentPart());
+        public static object Build_2(IServiceProvider sp) => ContentPart(CreateContext(sp).AvaloniaNameScope, decorated: true);
     }
 
     /// <summary>GridSplitter.xaml: a plain bar; the drag preview is a bar of GridSplitterPreview.</summary>
@@ -294,14 +294,14 @@ public partial class BrushResources
                 new Setter(InputElement.FocusableProperty, true),
                 new Setter(Layoutable.MinWidthProperty, 6d),
                 new Setter(Layoutable.MinHeightProperty, 6d),
-                Dynamic(TemplatedControl.BackgroundProperty, "GridSplitterBackground"),
+                Dyn(TemplatedControl.BackgroundProperty, "GridSplitterBackground"),
                 new Setter(GridSplitter.PreviewContentProperty, new FuncTemplate<Control>(() =>
-                    new Rectangle { [!Shape.FillProperty] = Res("GridSplitterPreview") })),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                    new Rectangle { [!Shape.FillProperty] = DynamicResource("GridSplitterPreview") })),
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Border
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Border
         {
             [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
             [~Border.BorderBrushProperty] = Tb(TemplatedControl.BorderBrushProperty),
@@ -315,10 +315,10 @@ public partial class BrushResources
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(Carousel))
         {
-            Setters = { new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp)) }
+            Setters = { new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp)) }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Border
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Border
         {
             ClipToBounds = true,
             [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
@@ -359,37 +359,37 @@ public partial class BrushResources
             {
                 Setters =
                 {
-                    Dynamic(SplitView.OpenPaneLengthProperty, "SplitViewOpenPaneThemeLength"),
-                    Dynamic(SplitView.CompactPaneLengthProperty, "SplitViewCompactPaneThemeLength"),
-                    Dynamic(SplitView.PaneBackgroundProperty, "SplitViewPanelBackground"),
-                    Dynamic(TemplatedControl.BackgroundProperty, "SplitViewBackground"),
-                    Dynamic(TemplatedControl.BorderBrushProperty, "SplitViewBorderBrush"),
-                    new Setter(TemplatedControl.TemplateProperty, Template(&Build_3, sp))
+                    Dyn(SplitView.OpenPaneLengthProperty, "SplitViewOpenPaneThemeLength"),
+                    Dyn(SplitView.CompactPaneLengthProperty, "SplitViewCompactPaneThemeLength"),
+                    Dyn(SplitView.PaneBackgroundProperty, "SplitViewPanelBackground"),
+                    Dyn(TemplatedControl.BackgroundProperty, "SplitViewBackground"),
+                    Dyn(TemplatedControl.BorderBrushProperty, "SplitViewBorderBrush"),
+                    new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_3, sp))
                 },
                 Children =
                 {
-                    NewStyle(x => Part(x.Nesting().Class(":open"), "PART_PaneRoot"),
+                    On(x => Part(x.Nesting().Class(":open"), "PART_PaneRoot"),
                         new Setter(Layoutable.WidthProperty, FromParent("OpenPaneLength")),
                         new Setter(Animatable.TransitionsProperty, WidthTransition("SplitViewPaneAnimationOpenDuration"))),
-                    NewStyle(x => Part(x.Nesting().Class(":closed"), "PART_PaneRoot"),
+                    On(x => Part(x.Nesting().Class(":closed"), "PART_PaneRoot"),
                         new Setter(Layoutable.WidthProperty, FromParent("TemplateSettings.ClosedPaneWidth")),
                         new Setter(Animatable.TransitionsProperty, WidthTransition("SplitViewPaneAnimationCloseDuration"))),
-                    NewStyle(x => Part(x.Nesting(), "PaneSpacer"),
+                    On(x => Part(x.Nesting(), "PaneSpacer"),
                         new Setter(Layoutable.WidthProperty, FromParent("TemplateSettings.ClosedPaneWidth"))),
-                    NewStyle(x => Selectors.Or(Part(x.Nesting().Class(":open").Class(":inline"), "PaneSpacer"),
+                    On(x => Selectors.Or(Part(x.Nesting().Class(":open").Class(":inline"), "PaneSpacer"),
                             Part(x.Nesting().Class(":open").Class(":compactinline"), "PaneSpacer")),
                         new Setter(Layoutable.WidthProperty, FromParent("OpenPaneLength"))),
-                    NewStyle(x => Part(x.Nesting().Class(":lightDismiss"), "LightDismissLayer"),
+                    On(x => Part(x.Nesting().Class(":lightDismiss"), "LightDismissLayer"),
                         new Setter(Visual.IsVisibleProperty, true)),
-                    NewStyle(x => Part(x.Nesting().Class(":right"), "Container"),
+                    On(x => Part(x.Nesting().Class(":right"), "Container"),
                         new Setter(Visual.FlowDirectionProperty, FlowDirection.RightToLeft)),
-                    NewStyle(x => Selectors.Or(Part(x.Nesting().Class(":right"), "PART_PaneRoot"), Part(x.Nesting().Class(":right"), "ContentRoot")),
+                    On(x => Selectors.Or(Part(x.Nesting().Class(":right"), "PART_PaneRoot"), Part(x.Nesting().Class(":right"), "ContentRoot")),
                         leftToRight)
                 }
             };
         }
 
-        public static object Build_3(IServiceProvider sp) => Named(sp, new Grid
+        public static object Build_3(IServiceProvider sp) => RegisterNames(sp, new Grid
         {
             Name = "Container",
             ColumnDefinitions = new ColumnDefinitions("Auto,*"),
@@ -409,11 +409,11 @@ public partial class BrushResources
                             [~ContentPresenter.ContentProperty] = Tb(ContentControl.ContentProperty),
                             [~ContentPresenter.ContentTemplateProperty] = Tb(ContentControl.ContentTemplateProperty)
                         },
-                        Low(new Rectangle
+                        Set(new Rectangle
                         {
                             Name = "LightDismissLayer",
-                            [!Shape.FillProperty] = Res("SplitViewLightDismissBackground")
-                        }, Visual.IsVisibleProperty, false)
+                            [!Shape.FillProperty] = DynamicResource("SplitViewLightDismissBackground")
+                        }, (Visual.IsVisibleProperty, false))
                     }
                 },
                 new Panel

@@ -28,9 +28,9 @@ namespace CompiledAvaloniaXaml
             public static object Build_1(IServiceProvider serviceProvider)
             {
                 var theme = new ControlTheme(typeof(ListBoxItem));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutItemBackground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutItemForeground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutItemPadding"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutItemBackground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutItemForeground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutItemPadding"));
                 theme.Setters.Add(new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Center));
                 theme.Setters.Add(new Setter(ContentControl.VerticalContentAlignmentProperty, VerticalAlignment.Center));
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate
@@ -38,17 +38,17 @@ namespace CompiledAvaloniaXaml
                     Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider)
                 }));
                 // Month names read from the left, the numbers stay centred.
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class("MonthItem"),
-                    TemplateParts.Dynamic(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutMonthPadding"),
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class("MonthItem"),
+                    TemplateKit.Dyn(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutMonthPadding"),
                     new Setter(ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Left)));
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class(":selected"),
-                    TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutItemBackgroundSelected"),
-                    TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutItemForegroundSelected")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class(":selected"),
+                    TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutItemBackgroundSelected"),
+                    TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutItemForegroundSelected")));
                 return theme;
             }
 
             public static object Build_2(IServiceProvider serviceProvider) =>
-                TemplateParts.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope);
+                TemplateKit.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
 
             /// <summary>
             /// "DateTimePickerDownButton": the twin of "DateTimePickerUpButton" at the foot of a
@@ -68,7 +68,7 @@ namespace CompiledAvaloniaXaml
             }
 
             public static object Build_8(IServiceProvider serviceProvider) {
-                var viewbox = TemplateParts.Set(new Viewbox(),
+                var viewbox = TemplateKit.Set(new Viewbox(),
                     (Layoutable.HeightProperty, 10d), (Layoutable.WidthProperty, 10d),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
@@ -84,13 +84,13 @@ namespace CompiledAvaloniaXaml
         {
             /// <summary>"DatePickerFlyoutButton": the button the DatePicker template shows its date on.</summary>
             public static object Build_1(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerFlyoutButtonTheme(XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider));
+                TemplateKit.PickerFlyoutButtonTheme(XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider));
 
             public static object Build_2(IServiceProvider serviceProvider) =>
-                TemplateParts.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope);
+                TemplateKit.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
 
             public static object Build_5(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerPresenterTheme(typeof(DatePickerPresenter), "DatePickerMinWidth",
+                TemplateKit.PickerPresenterTheme(typeof(DatePickerPresenter), "DatePickerMinWidth",
                     XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_6, serviceProvider));
 
             /// <summary>
@@ -98,7 +98,7 @@ namespace CompiledAvaloniaXaml
             /// pattern and places the spacers between them.
             /// </summary>
             public static object Build_6(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerPresenter(CreateContext(serviceProvider).AvaloniaNameScope,
+                TemplateKit.PickerPresenter(CreateContext(serviceProvider).AvaloniaNameScope,
                     new[] { "Month", "Day", "Year" },
                     new[] { DateTimePickerPanelType.Month, DateTimePickerPanelType.Day, DateTimePickerPanelType.Year },
                     new[] { "PART_FirstSpacer", "PART_SecondSpacer" });
@@ -108,36 +108,36 @@ namespace CompiledAvaloniaXaml
         {
             /// <summary>"TimePickerFlyoutButton": the button the TimePicker template shows its time on.</summary>
             public static object Build_1(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerFlyoutButtonTheme(XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider));
+                TemplateKit.PickerFlyoutButtonTheme(XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider));
 
             public static object Build_2(IServiceProvider serviceProvider) =>
-                TemplateParts.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope);
+                TemplateKit.ContentPart(CreateContext(serviceProvider).AvaloniaNameScope, decorated: true, foreground: true);
 
             /// <summary>The TimePicker theme, the twin of the DatePicker one.</summary>
             public static object Build_3(IServiceProvider serviceProvider)
             {
                 var theme = new ControlTheme(typeof(TimePicker));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.FontSizeProperty, "StandardFontSize"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "DateTimePickerButtonForeground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "DateTimePickerButtonBackground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BorderBrushProperty, "DateTimePickerButtonBorderBrush"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BorderThicknessProperty, "DateTimePickerButtonBorderThickness"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.CornerRadiusProperty, "DateTimePickerButtonCornerRadius"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.FontSizeProperty, "StandardFontSize"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "DateTimePickerButtonForeground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "DateTimePickerButtonBackground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BorderBrushProperty, "DateTimePickerButtonBorderBrush"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BorderThicknessProperty, "DateTimePickerButtonBorderThickness"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.CornerRadiusProperty, "DateTimePickerButtonCornerRadius"));
                 theme.Setters.Add(new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Left));
                 theme.Setters.Add(new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate
                 {
                     Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_4, serviceProvider)
                 }));
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class(":pointerover").Template().OfType<Rectangle>(),
-                    TemplateParts.Dynamic(Shape.FillProperty, "DateTimePickerButtonSpacerBrushPointerOver")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class(":pointerover").Template().OfType<Rectangle>(),
+                    TemplateKit.Dyn(Shape.FillProperty, "DateTimePickerButtonSpacerBrushPointerOver")));
                 // The template writes the flyout button's IsPressed into Tag.
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().PropertyEquals(Control.TagProperty, "True").Template().OfType<Rectangle>(),
-                    TemplateParts.Dynamic(Shape.FillProperty, "DateTimePickerButtonSpacerBrushPressed")));
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class(":disabled").Template().OfType<Rectangle>(),
-                    TemplateParts.Dynamic(Shape.FillProperty, "DateTimePickerButtonSpacerBrushDisabled")));
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class(":hasnotime").Template().OfType<Button>().Name("PART_FlyoutButton").Descendant().OfType<TextBlock>(),
-                    TemplateParts.Dynamic(TextBlock.ForegroundProperty, "DateTimePickerButtonForegroundNoDate")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().PropertyEquals(Control.TagProperty, "True").Template().OfType<Rectangle>(),
+                    TemplateKit.Dyn(Shape.FillProperty, "DateTimePickerButtonSpacerBrushPressed")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class(":disabled").Template().OfType<Rectangle>(),
+                    TemplateKit.Dyn(Shape.FillProperty, "DateTimePickerButtonSpacerBrushDisabled")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class(":hasnotime").Template().OfType<Button>().Name("PART_FlyoutButton").Descendant().OfType<TextBlock>(),
+                    TemplateKit.Dyn(TextBlock.ForegroundProperty, "DateTimePickerButtonForegroundNoDate")));
                 return theme;
             }
 
@@ -151,24 +151,24 @@ namespace CompiledAvaloniaXaml
                 var context = CreateContext(serviceProvider);
                 var scope = context.AvaloniaNameScope;
                 var root = new DataValidationErrors();
-                var layoutRoot = TemplateParts.Part(scope, "LayoutRoot", new Grid());
+                var layoutRoot = TemplateKit.Named(scope, "LayoutRoot", new Grid());
                 root.Content = layoutRoot;
-                TemplateParts.Templated(layoutRoot, (Layoutable.MarginProperty, TemplatedControl.PaddingProperty));
+                TemplateKit.Templated(layoutRoot, (Layoutable.MarginProperty, TemplatedControl.PaddingProperty));
 
-                var flyoutButton = TemplateParts.Part(scope, "PART_FlyoutButton", new Button());
+                var flyoutButton = TemplateKit.Named(scope, "PART_FlyoutButton", new Button());
                 layoutRoot.Children.Add(flyoutButton);
                 context.ProvideTargetProperty = StyledElement.ThemeProperty;
                 flyoutButton.SetValue(StyledElement.ThemeProperty, new StaticResourceExtension("TimePickerFlyoutButton").ProvideValue(context), BindingPriority.Template);
                 context.ProvideTargetProperty = null;
-                TemplateParts.Templated(flyoutButton,
+                TemplateKit.Templated(flyoutButton,
                     (TemplatedControl.ForegroundProperty, TemplatedControl.ForegroundProperty),
                     (TemplatedControl.BackgroundProperty, TemplatedControl.BackgroundProperty),
                     (TemplatedControl.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
                     (TemplatedControl.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
                     (TemplatedControl.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty),
                     (InputElement.IsEnabledProperty, InputElement.IsEnabledProperty));
-                TemplateParts.Resource(flyoutButton, (Layoutable.MinWidthProperty, "TimePickerMinWidth"), (Layoutable.MaxWidthProperty, "TimePickerMaxWidth"));
-                TemplateParts.Set(flyoutButton,
+                TemplateKit.Res(flyoutButton, (Layoutable.MinWidthProperty, "TimePickerMinWidth"), (Layoutable.MaxWidthProperty, "TimePickerMaxWidth"));
+                TemplateKit.Set(flyoutButton,
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Stretch),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Stretch),
                     (ContentControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Stretch),
@@ -180,38 +180,38 @@ namespace CompiledAvaloniaXaml
                     RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(TimePicker) }
                 });
 
-                var contentGrid = TemplateParts.Part(scope, "PART_FlyoutButtonContentGrid", new Grid());
+                var contentGrid = TemplateKit.Named(scope, "PART_FlyoutButtonContentGrid", new Grid());
                 flyoutButton.Content = contentGrid;
                 string[] hosts = { "First", "Second", "Third", "Fourth" }, texts = { "Hour", "Minute", "Second", "Period" };
                 for (var i = 0; i < hosts.Length; i++)
                 {
-                    var host = TemplateParts.Set(TemplateParts.Part(scope, "PART_" + hosts[i] + "PickerHost", new Border()), (Grid.ColumnProperty, 2 * i));
-                    host.Child = TemplateParts.Resource(
-                        TemplateParts.Set(TemplateParts.Part(scope, "PART_" + texts[i] + "TextBlock", new TextBlock()),
+                    var host = TemplateKit.Set(TemplateKit.Named(scope, "PART_" + hosts[i] + "PickerHost", new Border()), (Grid.ColumnProperty, 2 * i));
+                    host.Child = TemplateKit.Res(
+                        TemplateKit.Set(TemplateKit.Named(scope, "PART_" + texts[i] + "TextBlock", new TextBlock()),
                             (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center),
                             (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center)),
                         (TextBlock.PaddingProperty, "DateTimePickerHostPadding"));
                     contentGrid.Children.Add(host);
                     if (i == hosts.Length - 1)
                         break;
-                    contentGrid.Children.Add(TemplateParts.Resource(
-                        TemplateParts.Set(TemplateParts.Part(scope, "PART_" + hosts[i] + "ColumnDivider", new Rectangle()),
+                    contentGrid.Children.Add(TemplateKit.Res(
+                        TemplateKit.Set(TemplateKit.Named(scope, "PART_" + hosts[i] + "ColumnDivider", new Rectangle()),
                             (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center), (Grid.ColumnProperty, 2 * i + 1)),
                         (Shape.FillProperty, "DateTimePickerButtonSpacerBrush"), (Layoutable.WidthProperty, "DateTimePickerSpacerWidth")));
                 }
 
-                var popup = TemplateParts.Set(TemplateParts.Part(scope, "PART_Popup", new Popup()),
+                var popup = TemplateKit.Set(TemplateKit.Named(scope, "PART_Popup", new Popup()),
                     (Popup.WindowManagerAddShadowHintProperty, false),
                     (Popup.IsLightDismissEnabledProperty, true),
                     (Popup.PlacementProperty, PlacementMode.Bottom));
                 popup.Bind(Popup.PlacementTargetProperty, (IBinding)new TemplateBinding());
-                popup.Child = TemplateParts.Part(scope, "PART_PickerPresenter", new TimePickerPresenter());
+                popup.Child = TemplateKit.Named(scope, "PART_PickerPresenter", new TimePickerPresenter());
                 layoutRoot.Children.Add(popup);
                 return root;
             }
 
             public static object Build_5(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerPresenterTheme(typeof(TimePickerPresenter), "TimePickerMinWidth",
+                TemplateKit.PickerPresenterTheme(typeof(TimePickerPresenter), "TimePickerMinWidth",
                     XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_6, serviceProvider));
 
             /// <summary>
@@ -219,13 +219,13 @@ namespace CompiledAvaloniaXaml
             /// places by clock and UseSeconds.
             /// </summary>
             public static object Build_6(IServiceProvider serviceProvider) =>
-                TemplateParts.PickerPresenter(CreateContext(serviceProvider).AvaloniaNameScope,
+                TemplateKit.PickerPresenter(CreateContext(serviceProvider).AvaloniaNameScope,
                     new[] { "Hour", "Minute", "Second", "Period" },
                     new[] { DateTimePickerPanelType.Hour, DateTimePickerPanelType.Minute, DateTimePickerPanelType.Second, DateTimePickerPanelType.TimePeriod },
                     new[] { "PART_FirstSpacer", "PART_SecondSpacer", "PART_ThirdSpacer" });
         }
 
-        private static partial class TemplateParts
+        internal static partial class TemplateKit
         {
             /// <summary>
             /// The theme of a picker's flyout button: a bare presenter that the picker colours,
@@ -235,13 +235,13 @@ namespace CompiledAvaloniaXaml
             {
                 var theme = new ControlTheme(typeof(Button));
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate { Content = templateContent }));
-                theme.Children.Add(StyleOf(x => x.Nesting().Class(":pointerover").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
-                    Dynamic(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundPointerOver")));
-                theme.Children.Add(StyleOf(x => x.Nesting().Class(":pressed").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
-                    Dynamic(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundPressed")));
-                theme.Children.Add(StyleOf(x => x.Nesting().Class(":disabled").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
-                    Dynamic(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundDisabled"),
-                    Dynamic(ContentPresenter.ForegroundProperty, "DateTimePickerButtonForegroundDisabled")));
+                theme.Children.Add(On(x => x.Nesting().Class(":pointerover").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
+                    Dyn(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundPointerOver")));
+                theme.Children.Add(On(x => x.Nesting().Class(":pressed").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
+                    Dyn(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundPressed")));
+                theme.Children.Add(On(x => x.Nesting().Class(":disabled").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"),
+                    Dyn(ContentPresenter.BackgroundProperty, "DateTimePickerButtonBackgroundDisabled"),
+                    Dyn(ContentPresenter.ForegroundProperty, "DateTimePickerButtonForegroundDisabled")));
                 return theme;
             }
 
@@ -252,16 +252,16 @@ namespace CompiledAvaloniaXaml
             public static ControlTheme PickerPresenterTheme(Type type, string minWidthKey, object templateContent)
             {
                 var theme = new ControlTheme(type);
-                theme.Setters.Add(Dynamic(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutBackground"));
-                theme.Setters.Add(Dynamic(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutForeground"));
-                theme.Setters.Add(Dynamic(TemplatedControl.BorderBrushProperty, "DateTimePickerFlyoutBorderBrush"));
-                theme.Setters.Add(Dynamic(TemplatedControl.BorderThicknessProperty, "DateTimePickerFlyoutBorderThickness"));
-                theme.Setters.Add(Dynamic(TemplatedControl.CornerRadiusProperty, "DateTimePickerFlyoutCornerRadius"));
-                theme.Setters.Add(Dynamic(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutBorderPadding"));
-                theme.Setters.Add(Dynamic(Layoutable.MinWidthProperty, minWidthKey));
+                theme.Setters.Add(Dyn(TemplatedControl.BackgroundProperty, "DateTimePickerFlyoutBackground"));
+                theme.Setters.Add(Dyn(TemplatedControl.ForegroundProperty, "DateTimePickerFlyoutForeground"));
+                theme.Setters.Add(Dyn(TemplatedControl.BorderBrushProperty, "DateTimePickerFlyoutBorderBrush"));
+                theme.Setters.Add(Dyn(TemplatedControl.BorderThicknessProperty, "DateTimePickerFlyoutBorderThickness"));
+                theme.Setters.Add(Dyn(TemplatedControl.CornerRadiusProperty, "DateTimePickerFlyoutCornerRadius"));
+                theme.Setters.Add(Dyn(TemplatedControl.PaddingProperty, "DateTimePickerFlyoutBorderPadding"));
+                theme.Setters.Add(Dyn(Layoutable.MinWidthProperty, minWidthKey));
                 theme.Setters.Add(new Setter(Layoutable.MaxHeightProperty, 398d));
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate { Content = templateContent }));
-                theme.Children.Add(StyleOf(x => x.Nesting().Template().OfType<Panel>().Class(":pointerover").Descendant().OfType<RepeatButton>(),
+                theme.Children.Add(On(x => x.Nesting().Template().OfType<Panel>().Class(":pointerover").Descendant().OfType<RepeatButton>(),
                     new Setter(Visual.IsVisibleProperty, true)));
                 return theme;
             }
@@ -274,48 +274,48 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static Control PickerPresenter(INameScope scope, string[] names, DateTimePickerPanelType[] types, string[] spacers)
             {
-                var root = Templated(Part(scope, "Background", new Border()),
+                var root = Templated(Named(scope, "Background", new Border()),
                     (Border.BackgroundProperty, TemplatedControl.BackgroundProperty),
                     (Border.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
                     (Border.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
                     (Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty),
                     (Decorator.PaddingProperty, TemplatedControl.PaddingProperty));
-                var contentRoot = Part(scope, "ContentRoot", new Grid { RowDefinitions = new RowDefinitions("*,Auto") });
+                var contentRoot = Named(scope, "ContentRoot", new Grid { RowDefinitions = new RowDefinitions("*,Auto") });
                 root.Child = contentRoot;
 
-                var container = Part(scope, "PART_PickerContainer", new Grid());
+                var container = Named(scope, "PART_PickerContainer", new Grid());
                 // The items DateTimePickerPanel makes take the "DateTimePickerItem" look.
-                container.Styles.Add(StyleOf(x => x.OfType<DateTimePickerPanel>().Child().OfType<ListBoxItem>(),
-                    Dynamic(StyledElement.ThemeProperty, "DateTimePickerItem")));
+                container.Styles.Add(On(x => x.OfType<DateTimePickerPanel>().Child().OfType<ListBoxItem>(),
+                    Dyn(StyledElement.ThemeProperty, "DateTimePickerItem")));
                 contentRoot.Children.Add(container);
                 for (var i = 0; i < names.Length; i++)
                 {
-                    var host = Set(Part(scope, "PART_" + names[i] + "Host", new Panel()), (Grid.ColumnProperty, 2 * i));
-                    var selector = Set(Part(scope, "PART_" + names[i] + "Selector", new DateTimePickerPanel()),
+                    var host = Set(Named(scope, "PART_" + names[i] + "Host", new Panel()), (Grid.ColumnProperty, 2 * i));
+                    var selector = Set(Named(scope, "PART_" + names[i] + "Selector", new DateTimePickerPanel()),
                         (DateTimePickerPanel.PanelTypeProperty, types[i]),
                         (DateTimePickerPanel.ShouldLoopProperty, types[i] != DateTimePickerPanelType.Year && types[i] != DateTimePickerPanelType.TimePeriod));
-                    Resource(selector, (DateTimePickerPanel.ItemHeightProperty, "DateTimePickerFlyoutPresenterItemHeight"));
+                    Res(selector, (DateTimePickerPanel.ItemHeightProperty, "DateTimePickerFlyoutPresenterItemHeight"));
                     host.Children.Add(Set(new ScrollViewer { Content = selector },
                         (ScrollViewer.HorizontalScrollBarVisibilityProperty, ScrollBarVisibility.Disabled),
                         (ScrollViewer.VerticalScrollBarVisibilityProperty, ScrollBarVisibility.Hidden)));
-                    host.Children.Add(Resource(Part(scope, "PART_" + names[i] + "UpButton", new RepeatButton()), (StyledElement.ThemeProperty, "DateTimePickerUpButton")));
-                    host.Children.Add(Resource(Part(scope, "PART_" + names[i] + "DownButton", new RepeatButton()), (StyledElement.ThemeProperty, "DateTimePickerDownButton")));
+                    host.Children.Add(Res(Named(scope, "PART_" + names[i] + "UpButton", new RepeatButton()), (StyledElement.ThemeProperty, "DateTimePickerUpButton")));
+                    host.Children.Add(Res(Named(scope, "PART_" + names[i] + "DownButton", new RepeatButton()), (StyledElement.ThemeProperty, "DateTimePickerDownButton")));
                     container.Children.Add(host);
                 }
-                container.Children.Add(Resource(
-                    Set(Part(scope, "HighlightRect", new Rectangle()),
+                container.Children.Add(Res(
+                    Set(Named(scope, "HighlightRect", new Rectangle()),
                         (Visual.ZIndexProperty, -1), (InputElement.IsHitTestVisibleProperty, false),
                         (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center),
                         (Grid.ColumnSpanProperty, 2 * names.Length - 1)),
                     (Shape.FillProperty, "DateTimePickerFlyoutHighlightBrush"), (Layoutable.HeightProperty, "DateTimePickerFlyoutPresenterHighlightHeight")));
                 for (var i = 0; i < spacers.Length; i++)
-                    container.Children.Add(Resource(
-                        Set(Part(scope, spacers[i], new Rectangle()),
+                    container.Children.Add(Res(
+                        Set(Named(scope, spacers[i], new Rectangle()),
                             (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center), (Grid.ColumnProperty, 2 * i + 1)),
                         (Shape.FillProperty, "DateTimePickerFlyoutBorderBrush"), (Layoutable.WidthProperty, "DateTimePickerSpacerWidth")));
 
-                var buttons = Set(Part(scope, "AcceptDismissGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("*,*") }), (Grid.RowProperty, 1));
-                Resource(buttons, (Layoutable.HeightProperty, "DateTimePickerFlyoutAcceptDismissHostGridHeight"));
+                var buttons = Set(Named(scope, "AcceptDismissGrid", new Grid { ColumnDefinitions = new ColumnDefinitions("*,*") }), (Grid.RowProperty, 1));
+                Res(buttons, (Layoutable.HeightProperty, "DateTimePickerFlyoutAcceptDismissHostGridHeight"));
                 contentRoot.Children.Add(buttons);
                 buttons.Children.Add(PickerButton(scope, "PART_AcceptButton", 0, "M0.5,8.5 5,13.5 15.5,3"));
                 buttons.Children.Add(PickerButton(scope, "PART_DismissButton", 1, "M2,2 14,14 M2,14 14,2"));
@@ -326,12 +326,12 @@ namespace CompiledAvaloniaXaml
             {
                 var path = Set(new Path(), (Path.DataProperty, Geometry.Parse(glyph)), (Shape.StrokeThicknessProperty, 1.5d),
                     (Shape.StrokeLineCapProperty, PenLineCap.Round), (Layoutable.WidthProperty, 16d), (Layoutable.HeightProperty, 16d));
-                Resource(path, (Shape.StrokeProperty, "DateTimePickerFlyoutButtonForeground"));
-                var button = Set(Part(scope, name, new Button { Content = path }),
+                Res(path, (Shape.StrokeProperty, "DateTimePickerFlyoutButtonForeground"));
+                var button = Set(Named(scope, name, new Button { Content = path }),
                     (Grid.ColumnProperty, column), (Layoutable.MarginProperty, new Thickness(2)),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Stretch),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                return Resource(button, (StyledElement.ThemeProperty, "DateTimePickerButton"));
+                return Res(button, (StyledElement.ThemeProperty, "DateTimePickerButton"));
             }
         }
     }

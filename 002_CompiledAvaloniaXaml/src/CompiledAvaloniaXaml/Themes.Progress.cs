@@ -29,7 +29,7 @@ namespace CompiledAvaloniaXaml
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
                 var root = new Panel();
-                var track = TemplateParts.Set(TemplateParts.Templated(TemplateParts.Part(scope, "ProgressBarRoot", new Border()),
+                var track = TemplateKit.Set(TemplateKit.Templated(TemplateKit.Named(scope, "ProgressBarRoot", new Border()),
                         (Border.BackgroundProperty, TemplatedControl.BackgroundProperty),
                         (Border.BorderBrushProperty, TemplatedControl.BorderBrushProperty),
                         (Border.BorderThicknessProperty, TemplatedControl.BorderThicknessProperty),
@@ -38,16 +38,16 @@ namespace CompiledAvaloniaXaml
                 root.Children.Add(track);
                 var roots = new Panel();
                 track.Child = roots;
-                var determinate = TemplateParts.Part(scope, "DeterminateRoot", new Panel());
+                var determinate = TemplateKit.Named(scope, "DeterminateRoot", new Panel());
                 determinate.Children.Add(Bar(scope, "PART_Indicator"));
                 roots.Children.Add(determinate);
-                var indeterminate = TemplateParts.Set(TemplateParts.Part(scope, "IndeterminateRoot", new Panel()), (Visual.OpacityProperty, 0d));
+                var indeterminate = TemplateKit.Set(TemplateKit.Named(scope, "IndeterminateRoot", new Panel()), (Visual.OpacityProperty, 0d));
                 indeterminate.Children.Add(Bar(scope, "IndeterminateProgressBarIndicator"));
                 indeterminate.Children.Add(Bar(scope, "IndeterminateProgressBarIndicator2"));
                 roots.Children.Add(indeterminate);
 
                 var text = new TextBlock();
-                TemplateParts.Resource(text, (TextBlock.ForegroundProperty, "ProgressBarForeground"));
+                TemplateKit.Res(text, (TextBlock.ForegroundProperty, "ProgressBarForeground"));
                 var onBar = new RelativeSource(RelativeSourceMode.TemplatedParent);
                 text.Bind(TextBlock.TextProperty, new MultiBinding
                 {
@@ -61,16 +61,16 @@ namespace CompiledAvaloniaXaml
                         new Binding("Maximum") { RelativeSource = onBar }
                     }
                 });
-                var label = TemplateParts.Set(TemplateParts.Part(scope, "PART_LayoutTransformControl", new LayoutTransformControl { Child = text }),
+                var label = TemplateKit.Set(TemplateKit.Named(scope, "PART_LayoutTransformControl", new LayoutTransformControl { Child = text }),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                TemplateParts.Templated(label, (Visual.IsVisibleProperty, ProgressBar.ShowProgressTextProperty));
+                TemplateKit.Templated(label, (Visual.IsVisibleProperty, ProgressBar.ShowProgressTextProperty));
                 root.Children.Add(label);
                 return root;
             }
 
             private static Border Bar(INameScope scope, string name) =>
-                TemplateParts.Templated(TemplateParts.Part(scope, name, new Border()),
+                TemplateKit.Templated(TemplateKit.Named(scope, name, new Border()),
                     (Border.BackgroundProperty, TemplatedControl.ForegroundProperty),
                     (Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty),
                     (Layoutable.MarginProperty, TemplatedControl.PaddingProperty));
@@ -85,19 +85,19 @@ namespace CompiledAvaloniaXaml
             public static object Build_1(IServiceProvider serviceProvider)
             {
                 var theme = new ControlTheme(typeof(CircularProgress));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "CircularProgressBackground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "CircularProgressForeground"));
-                theme.Setters.Add(TemplateParts.Dynamic(TemplatedControl.BorderBrushProperty, "CircularProgressStrokeColor"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "CircularProgressBackground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "CircularProgressForeground"));
+                theme.Setters.Add(TemplateKit.Dyn(TemplatedControl.BorderBrushProperty, "CircularProgressStrokeColor"));
                 theme.Setters.Add(new Setter(Layoutable.MinWidthProperty, 40d));
                 theme.Setters.Add(new Setter(Layoutable.MinHeightProperty, 40d));
                 theme.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate
                 {
                     Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<Control>(Build_2, serviceProvider)
                 }));
-                theme.Children.Add(TemplateParts.StyleOf(x => x.Nesting().Class(":disabled"),
-                    TemplateParts.Dynamic(TemplatedControl.BackgroundProperty, "CircularProgressBackgroundDisabled"),
-                    TemplateParts.Dynamic(TemplatedControl.ForegroundProperty, "CircularProgressForegroundDisabled"),
-                    TemplateParts.Dynamic(TemplatedControl.BorderBrushProperty, "CircularProgressStrokeColorDisabled")));
+                theme.Children.Add(TemplateKit.On(x => x.Nesting().Class(":disabled"),
+                    TemplateKit.Dyn(TemplatedControl.BackgroundProperty, "CircularProgressBackgroundDisabled"),
+                    TemplateKit.Dyn(TemplatedControl.ForegroundProperty, "CircularProgressForegroundDisabled"),
+                    TemplateKit.Dyn(TemplatedControl.BorderBrushProperty, "CircularProgressStrokeColorDisabled")));
                 return theme;
             }
 
@@ -105,15 +105,15 @@ namespace CompiledAvaloniaXaml
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
                 var root = new Panel();
-                var ring = TemplateParts.Templated(TemplateParts.Part(scope, "PART_Track", new Ellipse()), (Shape.StrokeProperty, TemplatedControl.BackgroundProperty));
-                var arc = TemplateParts.Set(TemplateParts.Part(scope, "PART_Arc", new Arc()), (Arc.StartAngleProperty, -90d));
-                TemplateParts.Templated(arc, (Shape.StrokeProperty, TemplatedControl.BorderBrushProperty), (Arc.SweepAngleProperty, CircularProgress.SweepAngleProperty));
+                var ring = TemplateKit.Templated(TemplateKit.Named(scope, "PART_Track", new Ellipse()), (Shape.StrokeProperty, TemplatedControl.BackgroundProperty));
+                var arc = TemplateKit.Set(TemplateKit.Named(scope, "PART_Arc", new Arc()), (Arc.StartAngleProperty, -90d));
+                TemplateKit.Templated(arc, (Shape.StrokeProperty, TemplatedControl.BorderBrushProperty), (Arc.SweepAngleProperty, CircularProgress.SweepAngleProperty));
                 foreach (var shape in new Shape[] { ring, arc })
                 {
-                    TemplateParts.Resource(shape, (Shape.StrokeThicknessProperty, "CircularProgressStrokeThickness"));
+                    TemplateKit.Res(shape, (Shape.StrokeThicknessProperty, "CircularProgressStrokeThickness"));
                     root.Children.Add(shape);
                 }
-                var text = TemplateParts.Set(TemplateParts.Part(scope, "PART_Text", new TextBlock()),
+                var text = TemplateKit.Set(TemplateKit.Named(scope, "PART_Text", new TextBlock()),
                     (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
                 text.Bind(TextBlock.TextProperty, (IBinding)new TemplateBinding(CircularProgress.SweepAngleProperty)

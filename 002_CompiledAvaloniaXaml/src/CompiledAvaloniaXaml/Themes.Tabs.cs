@@ -6,7 +6,7 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Templates;
 using Avalonia.Layout;
 using Avalonia.Styling;
-using static CompiledAvaloniaXaml.BrushResources.ThemeParts;
+using static CompiledAvaloniaXaml.BrushResources.TemplateKit;
 
 namespace CompiledAvaloniaXaml;
 
@@ -24,11 +24,11 @@ public partial class BrushResources
                 new Setter(TabControl.HorizontalContentAlignmentProperty, HorizontalAlignment.Stretch),
                 new Setter(TabControl.VerticalContentAlignmentProperty, VerticalAlignment.Stretch),
                 new Setter(ItemsControl.ItemsPanelProperty, new FuncTemplate<Panel>(() => new WrapPanel())),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             },
             Children =
             {
-                NewStyle(x => Selectors.Or(VerticalStrip(x, Dock.Left), VerticalStrip(x, Dock.Right)),
+                On(x => Selectors.Or(VerticalStrip(x, Dock.Left), VerticalStrip(x, Dock.Right)),
                     new Setter(WrapPanel.OrientationProperty, Orientation.Vertical))
             }
         };
@@ -37,7 +37,7 @@ public partial class BrushResources
             x.Nesting().PropertyEquals(TabControl.TabStripPlacementProperty, placement)
                 .Template().OfType<ItemsPresenter>().Name("PART_ItemsPresenter").Child().OfType<WrapPanel>();
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Border
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Border
         {
             [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
             [~Border.BorderBrushProperty] = Tb(TemplatedControl.BorderBrushProperty),
@@ -57,8 +57,8 @@ public partial class BrushResources
                     {
                         Name = "ContentBorder",
                         BorderThickness = new Thickness(1),
-                        [!Border.BackgroundProperty] = Res("TabControlBackground"),
-                        [!Border.BorderBrushProperty] = Res("TabControlBorder"),
+                        [!Border.BackgroundProperty] = DynamicResource("TabControlBackground"),
+                        [!Border.BorderBrushProperty] = DynamicResource("TabControlBorder"),
                         Child = new ContentPresenter
                         {
                             Name = "PART_SelectedContentHost",
@@ -82,11 +82,11 @@ public partial class BrushResources
             Setters =
             {
                 new Setter(ItemsControl.ItemsPanelProperty, new FuncTemplate<Panel>(() => new WrapPanel())),
-                new Setter(TemplatedControl.TemplateProperty, Template(&Build_2, sp))
+                new Setter(TemplatedControl.TemplateProperty, TemplateFrom(&Build_2, sp))
             }
         };
 
-        public static object Build_2(IServiceProvider sp) => Named(sp, new Border
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, new Border
         {
             [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
             [~Border.BorderBrushProperty] = Tb(TemplatedControl.BorderBrushProperty),
@@ -107,7 +107,7 @@ public partial class BrushResources
     /// </summary>
     private partial class TabItemClosure
     {
-        public static object Build_2(IServiceProvider sp) => Named(sp, Tab(new ContentPresenter
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, Tab(new ContentPresenter
         {
             Name = "PART_HeaderPresenter",
             [~ContentPresenter.ContentProperty] = Tb(HeaderedContentControl.HeaderProperty),
@@ -127,7 +127,7 @@ public partial class BrushResources
                     {
                         Name = "PART_LayoutRoot",
                         [~Border.BackgroundProperty] = Tb(TemplatedControl.BackgroundProperty),
-                        [!Border.BorderBrushProperty] = Res("TabControlBorder"),
+                        [!Border.BorderBrushProperty] = DynamicResource("TabControlBorder"),
                         [~Border.CornerRadiusProperty] = Tb(TemplatedControl.CornerRadiusProperty),
                         [~Border.PaddingProperty] = Tb(TemplatedControl.PaddingProperty),
                         Child = presenter
@@ -144,7 +144,7 @@ public partial class BrushResources
     /// </summary>
     private partial class TabStripItemClosure
     {
-        public static object Build_2(IServiceProvider sp) => Named(sp, TabItemClosure.Tab(new ContentPresenter
+        public static object Build_2(IServiceProvider sp) => RegisterNames(sp, TabItemClosure.Tab(new ContentPresenter
         {
             Name = "PART_ContentPresenter",
             [~ContentPresenter.ContentProperty] = Tb(ContentControl.ContentProperty),

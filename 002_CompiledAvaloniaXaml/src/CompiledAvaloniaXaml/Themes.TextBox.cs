@@ -29,10 +29,10 @@ namespace CompiledAvaloniaXaml
             public static object Build_10(IServiceProvider serviceProvider)
             {
                 var scope = CreateContext(serviceProvider).AvaloniaNameScope;
-                var floating = Res(WithTemplateValue(Named(scope, "PART_FloatingWatermark", new TextBlock
+                var floating = Res(Set(Named(scope, "PART_FloatingWatermark", new TextBlock
                 {
                     [!TextBlock.TextProperty] = Tb(TextBox.WatermarkProperty),
-                }), Visual.IsVisibleProperty, false), (TextBlock.ForegroundProperty, "TextBoxWatermarkForeground"));
+                }), (Visual.IsVisibleProperty, false)), (TextBlock.ForegroundProperty, "TextBoxWatermarkForeground"));
                 DockPanel.SetDock(floating, Dock.Top);
                 var watermark = Res(Named(scope, "PART_Watermark", new TextBlock
                 {

@@ -1,4 +1,5 @@
 using Avalonia;
+using Avalonia.Controls;
 using Avalonia.Media;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
@@ -37,295 +38,295 @@ public class darkTheme : Styles
     {
         Resources.Add("TextBrushScaleHeader1", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme00"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme00").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme01"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme01").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader3", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme02"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme02").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader4", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme03").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader5", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme04").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader6", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme05"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme05").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader7", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme06").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader8", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme07"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme07").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader9", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme08"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme08").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader10", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme09"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme09").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader11", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme010"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme010").ToBinding(),
         });
 
         Resources.Add("TextBrushScaleHeader12", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTextTheme011"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTextTheme011").ToBinding(),
         });
 
         Resources.Add("HighlightBackgroundBrush0", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme00"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme00").ToBinding(),
         });
 
         Resources.Add("HighlightBackgroundBrush1", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme010"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme010").ToBinding(),
         });
 
         Resources.Add("HighlightBackgroundBrush2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme01"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme01").ToBinding(),
         });
 
         Resources.Add("HighlightBackgroundBrush3", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme08"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme08").ToBinding(),
         });
 
         Resources.Add("HighlightBackgroundBrushWB", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiText"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiText").ToBinding(),
         });
 
         Resources.Add("BackgroundBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme02"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme02").ToBinding(),
         });
 
         Resources.Add("LayerBackgroundBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme03").ToBinding(),
         });
 
         Resources.Add("LayerBackgroundBrush1", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme03").ToBinding(),
         });
 
         Resources.Add("LayerBackgroundBrush2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme04").ToBinding(),
         });
 
         Resources.Add("LayerBackgroundBrush3", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("LayerLowBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme03").ToBinding(),
         });
 
         Resources.Add("LayerMediumBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("LayerHighBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme03").ToBinding(),
         });
 
         Resources.Add("LayerHighMedBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme04").ToBinding(),
         });
 
         Resources.Add("HighlightTopBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("HighlightBottomBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("HighlightBorderBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("HighlightSecondaryBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("IconForegroundBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme08"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme08").ToBinding(),
         });
 
         Resources.Add("IconForegroundHoverBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme07"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme07").ToBinding(),
         });
 
         Resources.Add("IconForegroundDisabledBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("BorderThickness1", 1);
         Resources.Add("BorderPrimaryBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("BorderHighMedBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme03").ToBinding(),
         });
 
         Resources.Add("ContentBorderThickness", 1);
         Resources.Add("ContentBorderSoftThickness", 1);
         Resources.Add("BorderSecondaryBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme00"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme00").ToBinding(),
         });
 
         Resources.Add("TextBrushPrimary", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiText"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiText").ToBinding(),
         });
 
         Resources.Add("TextBrushSecondary", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("TextEmphasisMedBrush"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme06").ToBinding(),
         });
 
         Resources.Add("TextBrushSecondary1", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("TextEmphasisLowBrush"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme07").ToBinding(),
         });
 
         Resources.Add("TextBrushSecondary2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("TextBrushWB", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiText"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiText").ToBinding(),
         });
 
         Resources.Add("TextEmphasisHighBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiText"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiText").ToBinding(),
         });
 
         Resources.Add("TextEmphasisMedBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme06").ToBinding(),
         });
 
         Resources.Add("TextEmphasisLowBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme07"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme07").ToBinding(),
         });
 
         Resources.Add("TextEmphasisDisabledBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme07"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme07").ToBinding(),
         });
 
         Resources.Add("TextEmphasisVeryLowBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("UiTheme09"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("UiTheme09").ToBinding(),
         });
 
         Resources.Add("TextBrushClassic", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("Grey05"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("Grey05").ToBinding(),
         });
 
         Resources.Add("TextAccentBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("Grey04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("Grey04").ToBinding(),
         });
 
         Resources.Add("NotificationZebraColor", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("Grey04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("Grey04").ToBinding(),
         });
 
         Resources.Add("NotificationBackgroundColor", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("Grey03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("Grey03").ToBinding(),
         });
 
         Resources.Add("SchemeColorBrush1", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme08"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme08").ToBinding(),
         });
 
         Resources.Add("SchemeColorBrush2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme07"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme07").ToBinding(),
         });
 
         Resources.Add("SchemeColorBrush3", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("SchemeColorBrush4", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme06"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme06").ToBinding(),
         });
 
         Resources.Add("SchemeColorBrush5", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme03"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme03").ToBinding(),
         });
 
         Resources.Add("ThemeColor", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme02"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme02").ToBinding(),
         });
 
         Resources.Add("ThemeColor2", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("ColorTheme04"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("ColorTheme04").ToBinding(),
         });
 
         Resources.Add("ThemeColorTextBrush", new SolidColorBrush()
         {
-            [!SolidColorBrush.ColorProperty] = new DynamicResourceExtension("White"),
+            [!SolidColorBrush.ColorProperty] = Resources.GetResourceObservable("White").ToBinding(),
         });
     }
 }
