@@ -117,17 +117,19 @@ public class RawXamlThemeTests
     }
 
     /// <summary>What the mended XAML does: scroll bars follow the offset, spinner and context-menu
-    /// commands work, a closed notification card closes, the switch knob moves, buttons show content.</summary>
+    /// commands work, a closed notification card closes, the switch knob moves and stays shown, the slider
+    /// thumb has a size, buttons show content.</summary>
     [AvaloniaFact]
     public void MendedThemesWork()
     {
         var viewer = new ScrollViewer { Content = new Border { Height = 1000 } };
         var number = new NumericUpDown { Value = 1 };
         var card = new NotificationCard { Content = new Notification("Title", "Message") };
-        var toggle = new ToggleSwitch();
+        var toggle = new ToggleSwitch { KnobTransitions = null }; // the knob's slide depends on the clock: skip it
         var button = new Button { Content = "Hello" };
         var text = new SelectableTextBlock { Text = "text" };
-        var window = Show(new StackPanel { Children = { new Panel { Height = 100, Children = { viewer } }, number, card, toggle, button, text } });
+        var slider = new Slider { Value = 40 };
+        var window = Show(new StackPanel { Children = { new Panel { Height = 100, Children = { viewer } }, number, card, toggle, button, text, slider } });
 
         var bar = viewer.GetVisualDescendants().OfType<ScrollBar>().Single(b => b.Name == "PART_VerticalScrollBar");
         var thumb = bar.GetVisualDescendants().OfType<Thumb>().Single();
@@ -159,6 +161,8 @@ public class RawXamlThemeTests
         AvaloniaHeadlessPlatform.ForceRenderTimerTick(30);
         Dispatcher.UIThread.RunJobs();
         Assert.True(Canvas.GetLeft(knob) > 0);
+        Assert.All(knob.GetSelfAndVisualAncestors().TakeWhile(v => v != toggle), v => Assert.True(v.Opacity > 0));
+        Assert.True(slider.GetVisualDescendants().OfType<Thumb>().Single().Bounds.Size is { Width: > 0, Height: > 0 });
 
         Assert.Contains(button.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == "Hello");
         window.Close();

@@ -113,8 +113,8 @@ namespace CompiledAvaloniaXaml
                 root.Child = grid;
                 grid.Children.Add(TemplateKit.Templated(TemplateKit.ContentPart(scope), (ContentPresenter.PaddingProperty, TemplatedControl.PaddingProperty)));
                 grid.Children.Add(TemplateKit.Set(TemplateKit.Named(scope, "DropDownGlyph", new PathIcon()),
-                    (Grid.ColumnProperty, 1), (PathIcon.DataProperty, Geometry.Parse("M 0 0 L 10 0 L 5 6 Z")),
-                    (Layoutable.WidthProperty, 10d), (Layoutable.HeightProperty, 10d),
+                    (Grid.ColumnProperty, 1), (PathIcon.DataProperty, Geometry.Parse("M 6 7.6 L 12 13.6 L 18 7.6 L 19.4 9 L 12 16.4 L 4.6 9 Z")),
+                    (Layoutable.WidthProperty, 16d), (Layoutable.HeightProperty, 16d),
                     (Layoutable.MarginProperty, new Thickness(0, 0, 10, 0)),
                     (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center),
                     (InputElement.IsHitTestVisibleProperty, false)));
