@@ -54,28 +54,21 @@ namespace CompiledAvaloniaXaml
             /// "DateTimePickerDownButton": the twin of "DateTimePickerUpButton" at the foot of a
             /// picker column, with a down arrow.
             /// </summary>
-            public static object Build_7(IServiceProvider serviceProvider) {
-                var theme = new ControlTheme(typeof(RepeatButton));
-                theme.BasedOn = (ControlTheme)new StaticResourceExtension("DateTimePickerButton").ProvideValue(serviceProvider);
-                theme.Setters.Add(new Setter(TemplatedControl.BackgroundProperty, new DynamicResourceExtension("UiTheme06")));
-                theme.Setters.Add(new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Bottom));
-                theme.Setters.Add(new Setter(Layoutable.HeightProperty, 22d));
-                theme.Setters.Add(new Setter(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Stretch));
-                theme.Setters.Add(new Setter(InputElement.FocusableProperty, false));
-                theme.Setters.Add(new Setter(Visual.IsVisibleProperty, false));
-                theme.Setters.Add(new Setter(ContentControl.ContentProperty, new FuncTemplate<Control>(() => (Control)Build_8(serviceProvider))));
-                return theme;
-            }
+            public static object Build_7(IServiceProvider serviceProvider) => new ControlTheme(typeof(RepeatButton))
+            {
+                BasedOn = (ControlTheme)new StaticResourceExtension("DateTimePickerUpButton").ProvideValue(serviceProvider),
+                Setters =
+                {
+                    new Setter(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Bottom),
+                    new Setter(ContentControl.ContentProperty, new FuncTemplate<Control>(() => (Control)Build_8(serviceProvider))),
+                },
+            };
 
-            public static object Build_8(IServiceProvider serviceProvider) {
-                var viewbox = TemplateKit.Set(new Viewbox(),
-                    (Layoutable.HeightProperty, 10d), (Layoutable.WidthProperty, 10d),
-                    (Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center),
-                    (Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center));
-                var path = new Path();
-                viewbox.Child = path;
-                path.Bind(Shape.FillProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonForeground"));
-                path.SetValue(Path.DataProperty, Geometry.Parse("M 0 0 L 5 7 L 10 0"), BindingPriority.Template);
+            /// <summary>The up button's arrow, pointing down.</summary>
+            public static object Build_8(IServiceProvider serviceProvider)
+            {
+                var viewbox = (Viewbox)BuildArrowIconViewbox(serviceProvider);
+                viewbox.Child.SetValue(Path.DataProperty, Geometry.Parse("M 0 0 L 5 7 L 10 0"), BindingPriority.Template);
                 return viewbox;
             }
         }
