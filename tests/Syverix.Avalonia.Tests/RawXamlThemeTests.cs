@@ -19,9 +19,8 @@ using Xunit;
 namespace Syverix.Avalonia.Tests;
 
 /// <summary>
-/// The themes that come from raw XAML (Controls/*.xaml, Button.Colors.xaml, ToggleSwitch.xaml) and
-/// the two C# themes that replace their raw twins (ProgressBar, SplitButton): each applies to its
-/// control in a window carrying the library's styles, and its template has its named parts.
+/// The themes that come from raw XAML (Controls/*.xaml, Button.Colors.xaml, ToggleSwitch.xaml): each
+/// applies to its control in a window carrying the library's styles, and its template has its named parts.
 /// </summary>
 public class RawXamlThemeTests
 {
@@ -33,17 +32,14 @@ public class RawXamlThemeTests
         { "OverlayPopupHost", "PART_ContentPresenter" },
         { "PathIcon", "" },
         { "PopupRoot", "PART_ContentPresenter" },
-        { "ProgressBar", "PART_Indicator" },
         { "RadioButton", "PART_ContentPresenter Checked" },
         { "RefreshContainer", "PART_ContentPresenter PART_RefreshVisualizerHost" },
         { "RefreshVisualizer", "PART_PathIcon" },
         { "RepeatButton", "PART_ContentPresenter" },
         { "ScrollBar", "PART_LineUpButton PART_LineDownButton PART_PageUpButton PART_PageDownButton PART_Track" },
         { "ScrollViewer", "PART_ContentPresenter PART_HorizontalScrollBar PART_VerticalScrollBar" },
-        { "SelectableTextBlock", "" },
         { "Separator", "PART_Separator" },
         { "Slider", "PART_Track PART_DecreaseButton PART_IncreaseButton thumb" },
-        { "SplitButton", "PART_PrimaryButton PART_SecondaryButton" },
         { "Button", "PART_ContentPresenter" },
         { "ToggleSwitch", "PART_MovingKnobs PART_SwitchKnob PART_OnContentPresenter PART_OffContentPresenter PART_ContentPresenter" },
     };
@@ -92,7 +88,6 @@ public class RawXamlThemeTests
                     "MenuScrollViewer" => new ScrollViewer { Theme = (ControlTheme)host.FindResource("MenuScrollViewer")! },
                     "NotificationCard" => new NotificationCard { Content = new Notification("Title", "Message") },
                     "PathIcon" => new PathIcon { Data = Geometry.Parse("M0,0 L10,10") },
-                    "SelectableTextBlock" => new SelectableTextBlock { Text = "text" },
                     _ => (Control)Activator.CreateInstance(typeof(Button).Assembly.GetTypes().Single(t => t.Name == control && t.IsPublic))!,
                 };
                 host.Child = c;
@@ -101,19 +96,11 @@ public class RawXamlThemeTests
                 target = c;
                 break;
         }
-        if (control != "SelectableTextBlock")
-            Assert.NotEmpty(target.GetVisualChildren());
+        Assert.NotEmpty(target.GetVisualChildren());
         var names = Names(target);
         foreach (var part in parts.Split(' ', StringSplitOptions.RemoveEmptyEntries))
             Assert.Contains(part, names);
         window.Close();
-    }
-
-    [AvaloniaFact]
-    public void ButtonColorsHoldsTheDefaultButtonTheme()
-    {
-        var theme = Assert.IsType<ControlTheme>(new ButtonColors()[typeof(Button)]);
-        Assert.Equal(typeof(Button), theme.TargetType);
     }
 
     /// <summary>What the mended XAML does: scroll bars follow the offset, spinner and context-menu

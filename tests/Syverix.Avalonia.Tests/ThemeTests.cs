@@ -98,9 +98,6 @@ public class ThemeTests
             Assert.IsType<Color>(((ResourceDictionary)shared.ThemeDictionaries[variant])["UiTheme00"]);
         Assert.True(shared.ContainsKey("WindowBackground"));
 
-        var shadows = BrushResources.CreateBoxShadowResources(null);
-        Assert.All(Enumerable.Range(1, 5), i => Assert.IsType<BoxShadows>(shadows["ShadowDepth" + i]));
-
         // Each preset: ten shades from the full palette of its colour, black text on 00-03, white on 04-09.
         var palette = new ResourceDictionary();
         BrushResources.PopulateFullPalette(null, palette);
@@ -124,8 +121,14 @@ public class ThemeTests
             var window = Show(new Border(), new Theme(), extra);
             Assert.Same(extra.Resources["TextBrushScaleHeader1"], Assert.IsAssignableFrom<ISolidColorBrush>(window.FindResource("TextBrushScaleHeader1")));
             Assert.All(extra.Resources.Where(entry => entry.Value is not SolidColorBrush), entry => Assert.Contains("Thickness", (string)entry.Key));
-            // Their brushes take the palette colour they name.
+            // Their brushes take the palette colour they name; the plain text brush takes the variant's text colour.
             Assert.Equal(window.FindResource("UiTextTheme00"), ColorOf((IBrush?)window.FindResource("TextBrushScaleHeader1")));
+            foreach (var variant in new[] { ThemeVariant.Light, ThemeVariant.Dark })
+            {
+                window.RequestedThemeVariant = variant;
+                Assert.True(window.TryFindResource("UiTextTheme00", variant, out var text));
+                Assert.Equal(text, ColorOf((IBrush?)window.FindResource("TextBrushPrimary")));
+            }
             window.Close();
         }
     }

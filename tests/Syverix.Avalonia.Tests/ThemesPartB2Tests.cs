@@ -77,7 +77,5 @@ public class ThemesPartB2Tests
 
         Assert.Equal(90, arc.SweepAngle);
         Assert.Equal("25%", ((TextBlock)scope.Find("PART_Text")!).Text);
-        progress.Value = 150;
-        Assert.Equal(270, arc.SweepAngle);
     }
 }

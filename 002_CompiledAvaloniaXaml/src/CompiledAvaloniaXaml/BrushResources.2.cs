@@ -314,6 +314,8 @@ namespace CompiledAvaloniaXaml {
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.ToggleSwitch), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&ToggleSwitchClosure.BuildToggleSwitchTheme, (global::System.IServiceProvider)__context));
+            // The theme's file also holds the sizes its template reads.
+            __parent1.MergedDictionaries.Add(LoadControl(sp, "Assets/Styles/ToggleSwitch.xaml"));
             __context.PopParent();
             if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);

@@ -62,7 +62,7 @@ namespace CompiledAvaloniaXaml {
                 presenter.Bind(ContentPresenter.BackgroundProperty, (IBinding)new TemplateBinding(TemplatedControl.BackgroundProperty));
                 presenter.Bind(ContentPresenter.ForegroundProperty, (IBinding)new TemplateBinding(TemplatedControl.ForegroundProperty));
                 presenter.Bind(ContentPresenter.BorderBrushProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonBorderBrush"));
-                presenter.Bind(ContentPresenter.BorderThicknessProperty, new DynamicResourceExtension("DateTimeFlyoutButtonBorderThickness"));
+                presenter.Bind(ContentPresenter.BorderThicknessProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonBorderThickness"));
                 presenter.Bind(ContentPresenter.ContentProperty, (IBinding)new TemplateBinding(ContentControl.ContentProperty));
                 presenter.Bind(ContentPresenter.ContentTemplateProperty, (IBinding)new TemplateBinding(ContentControl.ContentTemplateProperty));
                 presenter.Bind(ContentPresenter.PaddingProperty, (IBinding)new TemplateBinding(TemplatedControl.PaddingProperty));

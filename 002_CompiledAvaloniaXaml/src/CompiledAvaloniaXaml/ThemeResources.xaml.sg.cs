@@ -63,6 +63,8 @@ namespace CompiledAvaloniaXaml
                 {
                     palette.Add($"UiTextTheme{i:00}", Color.FromUInt32(uiTextTheme[i]));
                 }
+                // The plain text colour of the variant, the first of its text shades.
+                palette.Add("UiText", Color.FromUInt32(uiTextTheme[0]));
                 return palette;
             }
 
@@ -110,6 +112,7 @@ namespace CompiledAvaloniaXaml
             Defer("ButtonForegroundDisabled", &BrushBuilders2.BindColorTheme01Brush);
             Defer("ButtonBorderBrush", &BrushBuilders2.CreateStaticWhiteBrush);
             resources.Add("ButtonBorderThickness", new Thickness(0d, 0d, 0d, 0d));
+            resources.Add("ButtonBorderThemeThickness", new Thickness(0d, 0d, 0d, 0d));
             resources.Add("ButtonPadding", new Thickness(8d, 8d, 8d, 8d));
             resources.Add("ButtonCornerRadius", new CornerRadius(4d, 4d, 4d, 4d));
             Defer("CalendarViewBackground", &BrushBuilders2.BindUiTheme02Brush2);
@@ -205,6 +208,9 @@ namespace CompiledAvaloniaXaml
             resources.Add("ComboBoxItemCornerRadius", new CornerRadius(4d, 4d, 4d, 4d));
             resources.Add("DatePickerMinWidth", 296d);
             resources.Add("DatePickerMaxWidth", 456d);
+            resources.Add("StringDatePickerDayText", "day");
+            resources.Add("StringDatePickerMonthText", "month");
+            resources.Add("StringDatePickerYearText", "year");
             resources.Add("TimePickerMinWidth", 242d);
             resources.Add("TimePickerMaxWidth", 456d);
             resources.Add("DateTimePickerFlyoutItemPadding", new Thickness(8d, 4d, 8d, 4d));
@@ -239,9 +245,13 @@ namespace CompiledAvaloniaXaml
             Defer("DateTimePickerFlyoutButtonBackgroundPressed", &BrushBuilders2.CreateColorTheme06BoundBrushFourth);
             Defer("DateTimePickerFlyoutButtonBackgroundDisabled", &BrushBuilders2.CreateColorTheme03BoundBrushSecond);
             Defer("DateTimePickerFlyoutButtonForeground", &BrushBuilders2.CreateWhiteBoundBrushFourth);
+            Defer("DateTimePickerFlyoutButtonForegroundPointerOver", &BrushBuilders2.CreateWhiteBoundBrushFourth);
+            Defer("DateTimePickerFlyoutButtonForegroundPressed", &BrushBuilders2.CreateWhiteBoundBrushFourth);
             Defer("DateTimePickerFlyoutButtonForegroundDisabled", &BrushBuilders2.CreateColorTheme01BoundBrushFourth);
             Defer("DateTimePickerFlyoutButtonForegroundNoDate", &BrushBuilders2.CreateColorTheme01Brush);
             Defer("DateTimePickerFlyoutButtonBorderBrush", &BrushBuilders2.CreateWhiteBrush);
+            Defer("DateTimePickerFlyoutButtonBorderBrushPointerOver", &BrushBuilders2.CreateWhiteBrush);
+            Defer("DateTimePickerFlyoutButtonBorderBrushPressed", &BrushBuilders2.CreateWhiteBrush);
             resources.Add("DateTimePickerFlyoutButtonBorderThickness", new Thickness(0d, 0d, 0d, 0d));
             resources.Add("DateTimePickerFlyoutButtonPadding", new Thickness(8d, 8d, 8d, 8d));
             resources.Add("DateTimePickerFlyoutButtonCornerRadius", new CornerRadius(4d, 4d, 4d, 4d));
@@ -496,6 +506,8 @@ namespace CompiledAvaloniaXaml
             Defer("TabItemHeaderForegroundSelected", &BrushBuilders2.CreateUiTextTheme00Brush2);
             Defer("TabItemHeaderForegroundUnselected", &BrushBuilders2.CreateUiTextTheme03Brush);
             Defer("TabItemHeaderForegroundDisabled", &BrushBuilders2.CreateUiTextTheme05Brush2);
+            resources.Add("TabItemHeaderFontSize", 12d);
+            resources.Add("TabItemHeaderThemeFontWeight", FontWeight.Normal);
             Defer("TextBoxBackground", &BrushBuilders2.CreateUiTheme01Brush);
             Defer("TextBoxBackgroundDisabled", &BrushBuilders2.CreateUiTheme02BrushAgain);
             Defer("TextBoxForeground", &BrushBuilders2.CreateUiTextTheme00BrushAgain);
@@ -534,6 +546,7 @@ namespace CompiledAvaloniaXaml
             Defer("ToggleButtonForegroundCheckedDisabled", &BrushBuilders2.BindColorTheme01Brush3);
             resources.Add("ToggleButtonPadding", new Thickness(8d, 8d, 8d, 8d));
             resources.Add("ToggleButtonBorderThickness", new Thickness(0d, 0d, 0d, 0d));
+            Defer("ToggleButtonBorderBrush", &BrushBuilders2.CreateStaticWhiteBrush);
             Defer("ToggleSwitchContainerBackground", &BrushBuilders2.SolidWhiteBrush);
             Defer("ToggleSwitchFillOff", &BrushBuilders2.BindUiTheme06Brush4);
             Defer("ToggleSwitchFillOffDisabled", &BrushBuilders2.BindUiTheme05Brush6);
