@@ -113,6 +113,19 @@ public class ThemeTests
         }
     }
 
+    /// <summary>Keys the control themes and darkTheme read resolve in both variants.</summary>
+    [AvaloniaFact]
+    public void KeysTheThemesReadResolveInLightAndDark()
+    {
+        var window = Show(new Border(), new Theme());
+        foreach (var variant in new[] { ThemeVariant.Light, ThemeVariant.Dark })
+            foreach (var key in new[] { "UiText", "ToggleSwitchThemeMinHeight", "ButtonBorderThemeThickness", "ToggleButtonBorderBrush",
+                         "TabItemHeaderFontSize", "TabItemHeaderThemeFontWeight", "DateTimePickerFlyoutButtonBorderBrushPressed",
+                         "DateTimePickerFlyoutButtonForegroundPointerOver", "StringDatePickerDayText" })
+                Assert.True(window.TryFindResource(key, variant, out _), $"{key} ({variant})");
+        window.Close();
+    }
+
     [AvaloniaFact]
     public void DarkAndLightThemesHoldBrushesInThePaletteColours()
     {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using Avalonia;
 
 namespace CompiledAvaloniaXaml
 {
@@ -31,7 +32,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = null;
                 // The color comes only from this binding; until the "UiTextTheme00" key resolves,
                 // the brush keeps the default color of a new SolidColorBrush.
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -50,7 +51,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("UiTextTheme06").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -70,7 +71,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("White").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -90,7 +91,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("White").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -106,7 +107,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("White").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -126,7 +127,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ColorTheme01").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -145,7 +146,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("UiTheme02").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
@@ -165,7 +166,7 @@ namespace CompiledAvaloniaXaml
                 ctx.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 global::Avalonia.Data.IBinding binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("UiTextTheme00").ProvideValue(ctx);
                 ctx.ProvideTargetProperty = null;
-                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
+                item.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
                 ctx.PopParent();
 
                 return item;
