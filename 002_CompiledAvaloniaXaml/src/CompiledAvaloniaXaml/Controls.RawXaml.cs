@@ -1,6 +1,7 @@
 using System;
 using Avalonia.Controls;
 using Avalonia.Markup.Xaml;
+using Avalonia.Markup.Xaml.MarkupExtensions;
 
 namespace CompiledAvaloniaXaml
 {
@@ -30,49 +31,36 @@ namespace CompiledAvaloniaXaml
         internal static ResourceDictionary CreateSlider(IServiceProvider serviceProvider) => LoadControl(serviceProvider, "Controls/Slider.xaml");
 
         /// <summary>
+        /// A dictionary holding one C# control theme, keyed by its control type and built on first
+        /// lookup, in the context of the raw file it stands for.
+        /// </summary>
+        static unsafe ResourceDictionary CreateCSharpTheme(IServiceProvider serviceProvider, Type type, delegate*<IServiceProvider, object> builder, string file)
+        {
+            var dictionary = new ResourceDictionary();
+            var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { XamlNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/" + file)
+            {RootObject = dictionary, IntermediateRoot = dictionary};
+            context.PushParent(dictionary);
+            dictionary.AddDeferred(type, global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)builder, context));
+            context.PopParent();
+            context.AvaloniaNameScope.Complete();
+            return dictionary;
+        }
+
+        /// <summary>
         /// The ProgressBar theme is the C# one (its keys are this library's, its template has the
         /// parts); Controls/ProgressBar.xaml is an older design of it. Its template makes its own
         /// text converter, so the file's StringFormatConverter is not registered.
         /// </summary>
-        static unsafe void LoadProgressBar(IServiceProvider serviceProvider, ResourceDictionary dictionary)
-        {
-            var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { ProgressBarLoader.Singleton }, "avares://Syverix.Avalonia/Controls/ProgressBar.xaml")
-            {RootObject = dictionary, IntermediateRoot = dictionary};
-            context.PushParent(dictionary);
-            dictionary.AddDeferred(typeof(ProgressBar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)&ProgressBarClosure.BuildProgressBarTheme, context));
-            context.PopParent();
-            context.AvaloniaNameScope.Complete();
-        }
-        internal static ResourceDictionary CreateProgressBar(IServiceProvider serviceProvider)
-        {
-            var dictionary = new ResourceDictionary();
-            LoadProgressBar(serviceProvider, dictionary);
-            return dictionary;
-        }
+        internal static unsafe ResourceDictionary CreateProgressBar(IServiceProvider serviceProvider) =>
+            CreateCSharpTheme(serviceProvider, typeof(ProgressBar), &ProgressBarClosure.BuildProgressBarTheme, "Controls/ProgressBar.xaml");
 
         /// <summary>
         /// The SplitButton theme is the C# one; Controls/SplitButton.xaml is an older design of it
         /// (no PART_PrimaryButton/PART_SecondaryButton). The C# template makes its own corner
         /// converters, so the file's four are not registered.
         /// </summary>
-        static unsafe void LoadSplitButton(IServiceProvider serviceProvider, ResourceDictionary dictionary)
-        {
-            var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { SplitButtonLoader.Singleton }, "avares://Syverix.Avalonia/Controls/SplitButton.xaml")
-            {RootObject = dictionary, IntermediateRoot = dictionary};
-            context.PushParent(dictionary);
-            dictionary.AddDeferred(typeof(SplitButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)&SplitButtonClosure.BuildSplitButtonTheme, context));
-            context.PopParent();
-            context.AvaloniaNameScope.Complete();
-        }
-        internal static ResourceDictionary CreateSplitButton(IServiceProvider serviceProvider)
-        {
-            var dictionary = new ResourceDictionary();
-            LoadSplitButton(serviceProvider, dictionary);
-            return dictionary;
-        }
-
-        private sealed class ProgressBarLoader : XamlNamespaceInfo { }
-        private sealed class SplitButtonLoader : XamlNamespaceInfo { }
+        internal static unsafe ResourceDictionary CreateSplitButton(IServiceProvider serviceProvider) =>
+            CreateCSharpTheme(serviceProvider, typeof(SplitButton), &SplitButtonClosure.BuildSplitButtonTheme, "Controls/SplitButton.xaml");
 
         /// <summary>The default Button theme is the one in Syverix/Avalonia/Button.Colors.xaml.</summary>
         private partial class ButtonThemeBuilder
@@ -80,11 +68,12 @@ namespace CompiledAvaloniaXaml
             public static object BuildButtonTheme(IServiceProvider serviceProvider) => new Syverix.Avalonia.ButtonColors()[typeof(Button)];
         }
 
-        /// <summary>The ToggleSwitch theme is the one Assets/Styles/ToggleSwitch.xaml keys "CustomToggleSwitchStyle".</summary>
+        /// <summary>The ToggleSwitch theme is the one Assets/Styles/ToggleSwitch.xaml keys "CustomToggleSwitchStyle",
+        /// found in that file's dictionary, which the ToggleSwitch theme's dictionary merges.</summary>
         private partial class ToggleSwitchClosure
         {
             public static object BuildToggleSwitchTheme(IServiceProvider serviceProvider) =>
-                LoadControl(serviceProvider, "Assets/Styles/ToggleSwitch.xaml")["CustomToggleSwitchStyle"];
+                new StaticResourceExtension("CustomToggleSwitchStyle").ProvideValue(serviceProvider);
         }
     }
 }
