@@ -1,3 +1,4 @@
+using System.Linq;
 using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
 using Avalonia.Media;
@@ -29,7 +30,8 @@ public class ContextTests
         var palette = new ResourceDictionary();
         BrushResources.PopulateFullPalette(null, palette);
 
-        var brush = Assert.IsType<SolidColorBrush>(palette["BlueBrush08"]);
-        Assert.Equal(palette["Blue08"], brush.Color);
+        // Every family's brushes, each key holding its own shade.
+        foreach (var key in palette.Keys.OfType<string>().Where(key => key.Contains("Brush")))
+            Assert.Equal(palette[key.Replace("Brush", "")], Assert.IsType<SolidColorBrush>(palette[key]).Color);
     }
 }

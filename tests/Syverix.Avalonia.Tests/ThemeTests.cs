@@ -142,6 +142,9 @@ public class ThemeTests
                 Assert.True(window.TryFindResource("UiTextTheme00", variant, out var text));
                 Assert.Equal(text, ColorOf((IBrush?)window.FindResource("TextBrushPrimary")));
             }
+            if (extra is darkTheme)
+                foreach (var (secondary, emphasis) in new[] { ("TextBrushSecondary", "TextEmphasisMedBrush"), ("TextBrushSecondary1", "TextEmphasisLowBrush") })
+                    Assert.Equal(ColorOf((IBrush?)window.FindResource(emphasis)), ColorOf((IBrush?)window.FindResource(secondary)));
             window.Close();
         }
     }

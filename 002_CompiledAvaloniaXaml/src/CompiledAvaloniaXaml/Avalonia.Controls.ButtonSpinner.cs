@@ -1,6 +1,7 @@
 using System;
 using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Controls.Presenters;
 using Avalonia.Controls.Primitives;
 using Avalonia.Input;
 using Avalonia.Layout;
@@ -66,7 +67,7 @@ namespace CompiledAvaloniaXaml
                 leftStyle.Add(spinnerPanelStyle);
                 var contentPresenterStyle = new Style
                 {
-                    Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Nesting(null)), typeof(StackPanel)), "PART_ContentPresenter")
+                    Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Nesting(null)), typeof(ContentPresenter)), "PART_ContentPresenter")
                 };
                 contentPresenterStyle.Add(new Setter(Layoutable.MarginProperty, new Thickness(0.0, 0.0, 1.0, 0.0)));
                 leftStyle.Add(contentPresenterStyle);

@@ -353,7 +353,9 @@ namespace CompiledAvaloniaXaml {
             var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TransitioningContentControlSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TransitioningContentControl.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
+            __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TransitioningContentControl), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TransitioningContentControlClosure.Build_1, (global::System.IServiceProvider)__context));
+            __context.PopParent();
             if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();
@@ -371,7 +373,9 @@ namespace CompiledAvaloniaXaml {
             var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TreeViewSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TreeView.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
+            __context.PushParent(__parent1);
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TreeView), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TreeViewClosure.Build_1, (global::System.IServiceProvider)__context));
+            __context.PopParent();
             if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
             __context.AvaloniaNameScope.Complete();

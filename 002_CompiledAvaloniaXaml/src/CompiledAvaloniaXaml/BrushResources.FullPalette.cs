@@ -10,11 +10,10 @@ namespace CompiledAvaloniaXaml
             /// The palette brushes that PopulateFullPalette registers under numbered builders
             /// (Red, Pink, Purple00-05, Brown02-09, Grey, BlueGrey). Each is a SolidColorBrush whose
             /// Color is the StaticResource of its colour key, like the named Create*Brush builders.
-            /// Build_2 is registered as RedBrush02 and Build_3 as RedBrush01, so they bind those.
             /// </summary>
             public static object Build_1(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red00");
-            public static object Build_2(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red02");
-            public static object Build_3(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red01");
+            public static object Build_2(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red01");
+            public static object Build_3(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red02");
             public static object Build_4(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red03");
             public static object Build_5(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red04");
             public static object Build_6(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "Red05");

@@ -281,13 +281,14 @@ namespace CompiledAvaloniaXaml
     private static unsafe void PopulateCarouselTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CarouselResources.Singleton},@"avares://Syverix.Avalonia/Controls/Carousel.xaml");
-        // Unlike the other methods, this one does not push the dictionary onto the parent stack,
-        // so nothing is popped later. The deferred Carousel builder captures the context as it
-        // stands here.
+        // The deferred Carousel builder captures the context as it stands here, with the
+        // dictionary on the parent stack.
         context.RootObject=target;context.IntermediateRoot=target;
         // dictionary is the same object as target, with no cast.
         var dictionary=target;
+        context.PushParent(dictionary);
         dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_10.Build_1,(global::System.IServiceProvider)context));
+        context.PopParent();
         if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();

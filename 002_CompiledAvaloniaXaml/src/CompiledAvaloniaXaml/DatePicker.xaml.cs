@@ -241,8 +241,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>
-        /// Unlike the other loaders, this one adds directly without PushParent or PopParent. The
-        /// single factory therefore captures the context with no dictionary on its parent stack.
+        /// Headered content control theme, one deferred entry.
         /// </summary>
         static unsafe void LoadHeaderedContentControl(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
@@ -252,7 +251,9 @@ namespace CompiledAvaloniaXaml
             {RootObject = dictionary, IntermediateRoot = dictionary};
             {
                 var resources = dictionary;
+                context.PushParent(resources);
                 resources.AddDeferred(typeof(global::Avalonia.Controls.Primitives.HeaderedContentControl),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&HeaderedContentControlClosure.Build_1, context));
+                context.PopParent();
                 // The pattern here tests the dictionary itself, because no separate root variable
                 // exists in this method. The outcome is the same as the root check in the other
                 // loaders.
@@ -300,7 +301,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>
-        /// Same direct-add layout as the headered content control loader, with no parent push.
+        /// Same direct-add layout as the headered content control loader.
         /// </summary>
         static unsafe void LoadItemsControl(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
@@ -310,7 +311,9 @@ namespace CompiledAvaloniaXaml
             {RootObject = dictionary, IntermediateRoot = dictionary};
             {
                 var resources = dictionary;
+                context.PushParent(resources);
                 resources.AddDeferred(typeof(global::Avalonia.Controls.ItemsControl),global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, global::System.Object>)&ItemsControlClosure.Build_1, context));
+                context.PopParent();
                 if((object)resources is global::Avalonia.StyledElement element) {
                     global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
                 }
