@@ -62,7 +62,7 @@ namespace CompiledAvaloniaXaml
         internal static unsafe ResourceDictionary CreateSplitButton(IServiceProvider serviceProvider) =>
             CreateCSharpTheme(serviceProvider, typeof(SplitButton), &SplitButtonClosure.BuildSplitButtonTheme, "Controls/SplitButton.xaml");
 
-        /// <summary>The default Button theme is the one in Syverix/Avalonia/Button.Colors.xaml.</summary>
+        /// <summary>The default Button theme is the one in Button.Colors.xaml.</summary>
         private partial class ButtonThemeBuilder
         {
             public static object BuildButtonTheme(IServiceProvider serviceProvider) => new Syverix.Avalonia.ButtonColors()[typeof(Button)];
