@@ -103,11 +103,11 @@ public class RawXamlThemeTests
         window.Close();
     }
 
-    /// <summary>What the mended XAML does: scroll bars follow the offset, spinner and context-menu
+    /// <summary>What the raw XAML themes do in use: scroll bars follow the offset, spinner and context-menu
     /// commands work, a closed notification card closes, the switch knob moves and stays shown, the slider
     /// thumb has a size, buttons show content.</summary>
     [AvaloniaFact]
-    public void MendedThemesWork()
+    public void RawThemesBehaveInUse()
     {
         var viewer = new ScrollViewer { Content = new Border { Height = 1000 } };
         var number = new NumericUpDown { Value = 1 };

@@ -13,10 +13,11 @@ using Xunit;
 namespace Syverix.Avalonia.Tests;
 
 /// <summary>
-/// Control themes of part B1: each control, shown in a window carrying the library's styles and
-/// theme resources, gets its template and the parts it and the theme's styles look up.
+/// The combo box, calendar, tab and tree control themes: each control, shown in a window carrying
+/// the library's styles and theme resources, gets its template and the parts it and the theme's
+/// styles look up.
 /// </summary>
-public class ThemesPartB1Tests
+public class ComboCalendarTabTreeThemeTests
 {
     public static TheoryData<string, string> Cases => new()
     {

@@ -20,7 +20,7 @@ namespace Syverix.Avalonia.Tests;
 /// The window, list, menu and text control themes: in a window styled by the library, each
 /// control gets its theme's template with every part the control and the theme's styles look up.
 /// </summary>
-public class ThemesPartATests
+public class WindowMenuTextThemeTests
 {
     [AvaloniaFact]
     public void EachControlGetsItsTemplateParts()

@@ -14,11 +14,11 @@ using Xunit;
 namespace Syverix.Avalonia.Tests;
 
 /// <summary>
-/// Control themes of part B2 (pickers, file chooser, button and progress templates,
-/// CircularProgress): each control, shown in a window carrying the Syverix theme, gets its
-/// template and the parts the control and the theme's styles look up.
+/// The picker, file chooser, button and progress control themes (and CircularProgress): each
+/// control, shown in a window carrying the Syverix theme, gets its template and the parts the
+/// control and the theme's styles look up.
 /// </summary>
-public class ThemesPartB2Tests
+public class PickerButtonProgressThemeTests
 {
     /// <summary>Shows the control with the theme (or the keyed theme) and returns its template's name scope.</summary>
     private static INameScope? Open(TemplatedControl control, string? themeKey = null)
