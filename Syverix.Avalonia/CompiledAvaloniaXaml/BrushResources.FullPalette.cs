@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        partial class BrushBuilders
+        partial class PaletteBrushBuilders
         {
             /// <summary>
             /// The palette brushes that PopulateFullPalette registers under numbered builders

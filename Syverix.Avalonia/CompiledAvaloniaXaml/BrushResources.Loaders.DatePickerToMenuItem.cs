@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
             // Relative resource paths and error messages in those factories resolve against this
             // URI, so it must name the file these resources come from.
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { DatePickerLoader.Singleton }, "avares://Syverix.Avalonia/Controls/DatePicker.xaml")
+            (serviceProvider, new object[] { DatePickerNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/DatePicker.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { DropDownButtonLoader.Singleton }, "avares://Syverix.Avalonia/Controls/DropDownButton.xaml")
+            (serviceProvider, new object[] { DropDownButtonNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/DropDownButton.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -110,7 +110,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { EmbeddableControlRootLoader.Singleton }, "avares://Syverix.Avalonia/Controls/EmbeddableControlRoot.xaml")
+            (serviceProvider, new object[] { EmbeddableControlRootNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/EmbeddableControlRoot.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -143,7 +143,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { ExpanderLoader.Singleton }, "avares://Syverix.Avalonia/Controls/Expander.xaml")
+            (serviceProvider, new object[] { ExpanderNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/Expander.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -187,7 +187,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { FlyoutPresenterLoader.Singleton }, "avares://Syverix.Avalonia/Controls/FlyoutPresenter.xaml")
+            (serviceProvider, new object[] { FlyoutPresenterNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/FlyoutPresenter.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -217,7 +217,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { GridSplitterLoader.Singleton }, "avares://Syverix.Avalonia/Controls/GridSplitter.xaml")
+            (serviceProvider, new object[] { GridSplitterNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/GridSplitter.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -247,7 +247,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { HeaderedContentControlLoader.Singleton }, "avares://Syverix.Avalonia/Controls/HeaderedContentControl.xaml")
+            (serviceProvider, new object[] { HeaderedContentControlNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/HeaderedContentControl.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             {
                 var resources = dictionary;
@@ -277,7 +277,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { HyperlinkButtonLoader.Singleton }, "avares://Syverix.Avalonia/Controls/HyperlinkButton.xaml")
+            (serviceProvider, new object[] { HyperlinkButtonNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/HyperlinkButton.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -307,7 +307,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { ItemsControlLoader.Singleton }, "avares://Syverix.Avalonia/Controls/ItemsControl.xaml")
+            (serviceProvider, new object[] { ItemsControlNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/ItemsControl.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             {
                 var resources = dictionary;
@@ -334,7 +334,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { LabelLoader.Singleton }, "avares://Syverix.Avalonia/Controls/Label.xaml")
+            (serviceProvider, new object[] { LabelNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/Label.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -364,7 +364,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { ListBoxLoader.Singleton }, "avares://Syverix.Avalonia/Controls/ListBox.xaml")
+            (serviceProvider, new object[] { ListBoxNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/ListBox.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -394,7 +394,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { ListBoxItemLoader.Singleton }, "avares://Syverix.Avalonia/Controls/ListBoxItem.xaml")
+            (serviceProvider, new object[] { ListBoxItemNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/ListBoxItem.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -424,7 +424,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { ManagedFileChooserLoader.Singleton }, "avares://Syverix.Avalonia/Controls/ManagedFileChooser.xaml")
+            (serviceProvider, new object[] { ManagedFileChooserNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/ManagedFileChooser.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -462,7 +462,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { MenuLoader.Singleton }, "avares://Syverix.Avalonia/Controls/Menu.xaml")
+            (serviceProvider, new object[] { MenuNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/Menu.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -501,7 +501,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { MenuFlyoutPresenterLoader.Singleton }, "avares://Syverix.Avalonia/Controls/MenuFlyoutPresenter.xaml")
+            (serviceProvider, new object[] { MenuFlyoutPresenterNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/MenuFlyoutPresenter.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {
@@ -540,7 +540,7 @@ namespace CompiledAvaloniaXaml
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
-            (serviceProvider, new object[] { MenuItemLoader.Singleton }, "avares://Syverix.Avalonia/Controls/MenuItem.xaml")
+            (serviceProvider, new object[] { MenuItemNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/MenuItem.xaml")
             {RootObject = dictionary, IntermediateRoot = dictionary};
             var root = dictionary;
             {

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml {
             // The context must exist before any deferred entry is added, because every factory
             // below captures it. Deferred entries therefore resolve against this file's singleton
             // and URI long after this method has returned.
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{SplitViewSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/SplitView.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{SplitViewNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/SplitView.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             // Each PushParent must be matched by the PopParent after the last Add. This keeps the
@@ -64,7 +64,7 @@ namespace CompiledAvaloniaXaml {
         /// is first requested.
         /// </summary>
         public static unsafe void PopulateTabControlTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabControlSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TabControl.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabControlNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TabControl.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -84,7 +84,7 @@ namespace CompiledAvaloniaXaml {
         /// entries.
         /// </summary>
         public static unsafe void PopulateTabItemTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabItemSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TabItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabItemNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TabItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -111,7 +111,7 @@ namespace CompiledAvaloniaXaml {
         /// reserved.
         /// </summary>
         private static unsafe void PopulateTabStripTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabStripSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TabStrip.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabStripNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TabStrip.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -131,7 +131,7 @@ namespace CompiledAvaloniaXaml {
         /// entries.
         /// </summary>
         private static unsafe void PopulateTabStripItemTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabStripItemSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TabStripItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TabStripItemNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TabStripItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -142,7 +142,7 @@ namespace CompiledAvaloniaXaml {
             // This uses the same 24 minimum as TabItem but a separate key, so changing one does
             // not change the other.
             __parent1.Add("TabStripItemMinHeight", 24d);
-            __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.TabStripItem), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabStripItemClosure.CreateTabStripItemTheme, (global::System.IServiceProvider)__context));
+            __parent1.AddDeferred(typeof(global::Avalonia.Controls.Primitives.TabStripItem), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TabStripItemClosure.BuildTabStripItemTheme, (global::System.IServiceProvider)__context));
             __context.PopParent();
             if ((object)rootInstance is global::Avalonia.StyledElement __styled_element_rootInstance)
                 global::Avalonia.Controls.NameScope.SetNameScope(__styled_element_rootInstance, __context.AvaloniaNameScope);
@@ -158,7 +158,7 @@ namespace CompiledAvaloniaXaml {
         /// AddDeferred calls.
         /// </summary>
         private static unsafe void PopulateTextBoxTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TextBoxSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TextBox.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TextBoxNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TextBox.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -176,8 +176,8 @@ namespace CompiledAvaloniaXaml {
             // TextBoxButton and TextBoxToggleButton are keyed themes, not type-keyed ones. They
             // apply only where a template asks for them by name and do not restyle every Button or
             // ToggleButton.
-            __parent1.AddDeferred("TextBoxButton", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildButtonTheme, (global::System.IServiceProvider)__context));
-            __parent1.AddDeferred("TextBoxToggleButton", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildToggleButtonTheme, (global::System.IServiceProvider)__context));
+            __parent1.AddDeferred("TextBoxButton", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildTextBoxButtonTheme, (global::System.IServiceProvider)__context));
+            __parent1.AddDeferred("TextBoxToggleButton", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildTextBoxToggleButtonTheme, (global::System.IServiceProvider)__context));
             // The type key makes this the default theme for every TextBox that finds this
             // dictionary.
             __parent1.AddDeferred(typeof(global::Avalonia.Controls.TextBox), XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&TextBoxClosure.BuildTextBoxTheme, (global::System.IServiceProvider)__context));
@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml {
         /// of 4 matches these four entries.
         /// </summary>
         public static unsafe void PopulateTextSelectionHandleTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TextSelectionHandleSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TextSelectionHandle.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TextSelectionHandleNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TextSelectionHandle.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -223,7 +223,7 @@ namespace CompiledAvaloniaXaml {
         /// Registers only the ThemeVariantScope theme, keyed by its type.
         /// </summary>
         private static unsafe void PopulateThemeVariantScopeTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ThemeVariantScopeSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/ThemeVariantScope.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ThemeVariantScopeNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/ThemeVariantScope.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -243,7 +243,7 @@ namespace CompiledAvaloniaXaml {
         /// and TimePickerPresenter.
         /// </summary>
         private static unsafe void PopulateTimePickerTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TimePickerSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TimePicker.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TimePickerNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TimePicker.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -270,7 +270,7 @@ namespace CompiledAvaloniaXaml {
         /// Registers the TitleBar theme under the Chrome TitleBar type.
         /// </summary>
         private static unsafe void PopulateTitleBarTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TitleBarSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TitleBar.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TitleBarNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TitleBar.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -290,7 +290,7 @@ namespace CompiledAvaloniaXaml {
         /// its own keyed TextBoxToggleButton theme instead of this one.
         /// </summary>
         private static unsafe void PopulateToggleButtonTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToggleButtonSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/ToggleButton.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToggleButtonNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/ToggleButton.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -309,7 +309,7 @@ namespace CompiledAvaloniaXaml {
         /// Registers only the ToggleSwitch theme, keyed by its type.
         /// </summary>
         private static unsafe void PopulateToggleSwitchTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToggleSwitchSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/ToggleSwitch.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToggleSwitchNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/ToggleSwitch.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -330,7 +330,7 @@ namespace CompiledAvaloniaXaml {
         /// Registers only the ToolTip theme, keyed by its type.
         /// </summary>
         private static unsafe void PopulateToolTipTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToolTipSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/ToolTip.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{ToolTipNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/ToolTip.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -350,7 +350,7 @@ namespace CompiledAvaloniaXaml {
         /// as its service provider.
         /// </summary>
         private static unsafe void PopulateTransitioningContentControlTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TransitioningContentControlSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TransitioningContentControl.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TransitioningContentControlNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TransitioningContentControl.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -370,7 +370,7 @@ namespace CompiledAvaloniaXaml {
         /// dictionary.
         /// </summary>
         private static unsafe void PopulateTreeViewTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TreeViewSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TreeView.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TreeViewNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TreeView.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);
@@ -390,7 +390,7 @@ namespace CompiledAvaloniaXaml {
         /// of 8 matches these eight entries.
         /// </summary>
         private static unsafe void PopulateTreeViewItemTheme(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance) {
-            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TreeViewItemSingleton.Singleton}, "avares://Syverix.Avalonia/Controls/TreeViewItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
+            var __context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[]{TreeViewItemNamespaceInfo.Singleton}, "avares://Syverix.Avalonia/Controls/TreeViewItem.xaml"){RootObject = rootInstance, IntermediateRoot = rootInstance};
             var __inserter0 = rootInstance;
             var __parent1 = __inserter0;
             __context.PushParent(__parent1);

@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         public static unsafe void PopulateWindowResources(global::System.IServiceProvider e, global::Avalonia.Controls.ResourceDictionary x)
         {
-            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.WindowScope.Singleton }, "avares://Syverix.Avalonia/Controls/Window.xaml");
+            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.WindowNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/Window.xaml");
             ctx.RootObject = x;
             ctx.IntermediateRoot = x;
             var dictionary = x;
@@ -38,7 +38,7 @@ namespace CompiledAvaloniaXaml
 
         static unsafe void PopulateWindowNotificationResources(global::System.IServiceProvider e, global::Avalonia.Controls.ResourceDictionary x)
         {
-            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.WindowNotificationScope.Singleton }, "avares://Syverix.Avalonia/Controls/WindowNotificationManager.xaml");
+            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.WindowNotificationManagerNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Controls/WindowNotificationManager.xaml");
             ctx.RootObject = x;
             ctx.IntermediateRoot = x;
             var dictionary = x;
@@ -68,7 +68,7 @@ namespace CompiledAvaloniaXaml
         }
         public static void PopulateBoxShadowResources(global::System.IServiceProvider e, global::Avalonia.Controls.ResourceDictionary x)
         {
-            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.BoxShadowScope.Singleton }, "avares://Syverix.Avalonia/Resources/BoxShadows.xaml");
+            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(e, new object[] { global::CompiledAvaloniaXaml.BrushResources.BoxShadowsNamespaceInfo.Singleton }, "avares://Syverix.Avalonia/Resources/BoxShadows.xaml");
             ctx.RootObject = x;
             ctx.IntermediateRoot = x;
             var dictionary = x;

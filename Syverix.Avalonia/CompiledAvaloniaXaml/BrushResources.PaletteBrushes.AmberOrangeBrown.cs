@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class BrushBuilders
+        private partial class PaletteBrushBuilders
         {
             /// <summary>
             /// Each builder differs only in its key string, which must equal the name of a colour

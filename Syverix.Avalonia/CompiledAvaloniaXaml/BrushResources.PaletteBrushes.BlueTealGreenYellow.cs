@@ -8,7 +8,7 @@ namespace CompiledAvaloniaXaml {
         /// ColorProperty, apply the value, then pop the parent. Only the key string differs, so a
         /// new shade needs a copy of one method with just that key changed.
         /// </summary>
-        private partial class BrushBuilders {
+        private partial class PaletteBrushBuilders {
             /// <summary>
             /// Builds the Blue08 brush. A new SolidColorBrush is created on every call, so no two
             /// callers share an instance through this method. The colour is read once from the
@@ -42,7 +42,7 @@ namespace CompiledAvaloniaXaml {
                 #pragma warning restore CS0612, CS0618
                 // The resolved value is passed on as a plain object. This method does no
                 // conversion or null check of its own.
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 // Balances the PushParent above and leaves the parent stack as it was before the
                 // call.
                 ctx.PopParent();
@@ -68,7 +68,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -90,7 +90,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -112,7 +112,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -134,7 +134,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -156,7 +156,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -178,7 +178,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -200,7 +200,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -222,7 +222,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -244,7 +244,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -266,7 +266,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -288,7 +288,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -310,7 +310,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -332,7 +332,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -354,7 +354,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -376,7 +376,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -398,7 +398,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -420,7 +420,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -442,7 +442,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -464,7 +464,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -486,7 +486,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -508,7 +508,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -530,7 +530,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -552,7 +552,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -574,7 +574,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -596,7 +596,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -618,7 +618,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -640,7 +640,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -662,7 +662,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -684,7 +684,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -706,7 +706,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }
@@ -728,7 +728,7 @@ namespace CompiledAvaloniaXaml {
                 object vRefn4 = vRefn2.ProvideValue(vRefn3);
                 ctx.ProvideTargetProperty = null;
                 #pragma warning restore CS0612, CS0618
-                XamlDynamicSetters.fc(vRefn1, vRefn4);
+                XamlDynamicSetters.SetBrushColor(vRefn1, vRefn4);
                 ctx.PopParent();
                 return vReal;
             }

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class BrushBuilders
+        private partial class PaletteBrushBuilders
         {
             /// <summary>
             /// Builder for one palette brush; it only forwards its fixed colour key to CreateBrush,

@@ -41,7 +41,7 @@ using Avalonia.Media.Transformation;
 using Avalonia.Styling;
 namespace CompiledAvaloniaXaml {
     public partial class BrushResources {
-        partial class BrushBuilders2 {
+        partial class ThemeResourceBuilders {
             /// <summary>
             /// Builds a brush whose Color follows the "White" theme resource, so it updates when
             /// the theme replaces that resource. Every call creates a new brush instance. If a
@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml {
             /// parent is pushed and no target property is set because no resource lookup happens
             /// here. Each call returns a new brush.
             /// </summary>
-            public static object CreateStaticWhiteBrush(System.IServiceProvider e) {
+            public static object CreateStaticTransparentBrush(System.IServiceProvider e) {
                 var xamlContext = CreateContext(e);
                 var typed = new global::Avalonia.Media.SolidColorBrush();
                 // 16777215 is 0x00FFFFFF. The top byte is alpha, so this gives A=0 and R=G=B=255:

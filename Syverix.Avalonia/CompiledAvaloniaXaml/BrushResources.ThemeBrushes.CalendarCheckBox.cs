@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
 
     public partial class BrushResources
     {
-        private partial class BrushBuilders2
+        private partial class ThemeResourceBuilders
         {
             /// <summary>
             /// Each builder below only fixes the resource key; several builders share a key and

@@ -3,7 +3,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        partial class BrushBuilders2
+        partial class ThemeResourceBuilders
         {
             public static object BuildColorTheme03Brush3(global::System.IServiceProvider serviceProvider)
             {
@@ -172,7 +172,7 @@ namespace CompiledAvaloniaXaml
             /// Sets a fixed colour with no binding and no parent push, so theme changes never reach
             /// this brush. Each call still returns a new instance.
             /// </summary>
-            public static object BuildStaticWhiteBrush(global::System.IServiceProvider serviceProvider)
+            public static object BuildStaticTransparentBrush(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 // 16777215 is 0x00FFFFFF. FromUInt32 reads it as ARGB, which gives A = 0 and R = G
@@ -210,10 +210,10 @@ namespace CompiledAvaloniaXaml
                 return brush;
             }
             /// <summary>
-            /// Same fixed colour as BuildStaticWhiteBrush, in a separate instance. It is not bound
+            /// Same fixed colour as BuildStaticTransparentBrush, in a separate instance. It is not bound
             /// to any resource.
             /// </summary>
-            public static object BuildStaticWhiteBrushVariant(global::System.IServiceProvider serviceProvider)
+            public static object BuildStaticTransparentBrushVariant(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 // 16777215 is 0x00FFFFFF. Read as ARGB, that is A = 0 and R = G = B = 255.
@@ -387,7 +387,7 @@ namespace CompiledAvaloniaXaml
                 return brush;
             }
             /// <summary>
-            /// Fourth builder bound to the "White" resource key. Unlike BuildStaticWhiteBrush, it
+            /// Fourth builder bound to the "White" resource key. Unlike BuildStaticTransparentBrush, it
             /// changes when that resource changes.
             /// </summary>
             public static object BuildWhiteThemeBrushVariantThree(global::System.IServiceProvider serviceProvider)

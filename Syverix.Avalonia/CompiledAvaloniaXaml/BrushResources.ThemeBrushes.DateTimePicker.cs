@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml {
     using Avalonia.Markup.Xaml.Styling;
     
     public partial class BrushResources {
-        private partial class BrushBuilders2 {
+        private partial class ThemeResourceBuilders {
             public static object CreateWhiteBoundBrush(IServiceProvider e) {
                 var x = CreateContext(e);
                 var parent = new global::Avalonia.Media.SolidColorBrush();
@@ -176,7 +176,7 @@ namespace CompiledAvaloniaXaml {
                 x.PopParent();
                 return parent;
             }
-            public static object CreateWhiteColorBrush(IServiceProvider e) {
+            public static object CreateTransparentColorBrush(IServiceProvider e) {
                 var x = CreateContext(e);
                 return new global::Avalonia.Media.SolidColorBrush() { Color = global::Avalonia.Media.Color.FromUInt32(16777215) }
     ;

@@ -7,7 +7,7 @@ using Avalonia.Media;
 namespace CompiledAvaloniaXaml;
 
 public partial class BrushResources {
-	private partial class BrushBuilders2
+	private partial class ThemeResourceBuilders
 	{
 		/// <summary>
 		/// Each brush is a new instance whose Color stays bound to the named resource, so it
@@ -31,7 +31,7 @@ public partial class BrushResources {
 			return CreateResourceBrush(e, "ColorTheme01");
 		}
 
-		public static object CreateWhiteBrush(IServiceProvider e)
+		public static object CreateTransparentBrush(IServiceProvider e)
 		{
 			// 0x00FFFFFF puts alpha 0 over white RGB, so this brush is fully transparent, not
 			// white; it ignores the theme and never changes.
@@ -42,10 +42,10 @@ public partial class BrushResources {
 		}
 
 		/// <summary>
-		/// Same colour as CreateWhiteBrush but a separate instance, so changing one brush never
+		/// Same colour as CreateTransparentBrush but a separate instance, so changing one brush never
 		/// affects the other.
 		/// </summary>
-		public static object CreateWhiteBrushCopy(IServiceProvider e)
+		public static object CreateTransparentBrushCopy(IServiceProvider e)
 		{
 			return new SolidColorBrush
 			{

@@ -1,6 +1,6 @@
 namespace CompiledAvaloniaXaml {
     public partial class BrushResources {
-        private partial class BrushBuilders2 {
+        private partial class ThemeResourceBuilders {
             /// <summary>
             /// This builds a brush whose Color follows the theme entry "UiTextTheme00". Five more
             /// builders in this class bind the same key, each to its own brush.

@@ -8,7 +8,7 @@ namespace CompiledAvaloniaXaml
 
     public partial class BrushResources
     {
-        private partial class BrushBuilders2
+        private partial class ThemeResourceBuilders
         {
             public static object BuildUiTheme02Brush(IServiceProvider e) => BuildDynamicColorBrush(e, "UiTheme02");
 

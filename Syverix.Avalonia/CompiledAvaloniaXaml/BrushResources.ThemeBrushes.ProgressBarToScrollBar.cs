@@ -2,7 +2,7 @@
 
 namespace CompiledAvaloniaXaml {
     public partial class BrushResources {
-        private partial class BrushBuilders2 {
+        private partial class ThemeResourceBuilders {
             public static object BindUiTheme06Brush2(global::System.IServiceProvider e) {
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 global::Avalonia.AvaloniaObjectExtensions.Bind(brush, global::Avalonia.Media.SolidColorBrush.ColorProperty, new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension {

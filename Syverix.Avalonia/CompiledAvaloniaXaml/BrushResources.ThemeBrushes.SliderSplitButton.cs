@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class BrushBuilders2
+        private partial class ThemeResourceBuilders
         {
             /// <summary>
             /// Each call builds a new brush whose colour follows the "UiTheme06" theme resource.

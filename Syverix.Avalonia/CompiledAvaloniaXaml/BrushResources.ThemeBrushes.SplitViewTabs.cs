@@ -13,7 +13,7 @@ public partial class BrushResources
     /// they still return separate brushes, so removing one as a duplicate changes which instance
     /// its users share.
     /// </summary>
-    private partial class BrushBuilders2
+    private partial class ThemeResourceBuilders
     {
         /// <summary>
         /// Each factory returns object to fit a deferred resource-factory signature, but the value

@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml;
 
 public partial class BrushResources
 {
-    private partial class BrushBuilders2
+    private partial class ThemeResourceBuilders
     {
         /// <summary>
         /// Each builder only forwards a palette key. The key must match a colour resource name

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml;
 
 public partial class BrushResources
 {
-    partial class BrushBuilders2 {
+    partial class ThemeResourceBuilders {
         /// <summary>
         /// This builds a new brush whose Color is bound to the "Grey01" resource rather than copied
         /// from it. That is why the brush picks up a new value when the resource changes.
@@ -74,7 +74,7 @@ global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
         /// The colour is fixed when the brush is built and is not bound to any resource, so unlike
         /// the Bind builders this brush does not change when the theme changes.
         /// </summary>
-        public static object SolidWhiteBrush(global::System.IServiceProvider serviceProvider)
+        public static object SolidTransparentBrush(global::System.IServiceProvider serviceProvider)
         {
             var cxt = CreateContext(serviceProvider);
             return new global::Avalonia.Media.SolidColorBrush()
@@ -313,10 +313,10 @@ global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
             return target;
         }
         /// <summary>
-        /// This uses the same transparent white value as SolidWhiteBrush. Each call still builds a
+        /// This uses the same transparent white value as SolidTransparentBrush. Each call still builds a
         /// separate brush instance, so changing one does not affect the other.
         /// </summary>
-        public static object SolidWhiteBrushSecond(global::System.IServiceProvider serviceProvider)
+        public static object SolidTransparentBrushSecond(global::System.IServiceProvider serviceProvider)
         {
             var cxt = CreateContext(serviceProvider);
             return new global::Avalonia.Media.SolidColorBrush()
@@ -362,9 +362,9 @@ global::Avalonia.Media.SolidColorBrush.ColorProperty, binding);
         }
         /// <summary>
         /// This is the third fixed transparent white. It is a separate instance, like
-        /// SolidWhiteBrushSecond.
+        /// SolidTransparentBrushSecond.
         /// </summary>
-        public static object SolidWhiteBrushThird(global::System.IServiceProvider serviceProvider)
+        public static object SolidTransparentBrushThird(global::System.IServiceProvider serviceProvider)
         {
             var cxt = CreateContext(serviceProvider);
             return new global::Avalonia.Media.SolidColorBrush()

@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class BrushBuilders2
+        private partial class ThemeResourceBuilders
         {
 #pragma warning disable 0436
             /// <summary>

@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        partial class BrushBuilders2
+        partial class ThemeResourceBuilders
         {
             // FontInterBlack .. FontInterThin, in registration order. Avalonia.Fonts.Inter ships
             // only the Thin, Light, Regular, Medium, SemiBold and Bold faces, so Black and

@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
         // URI. Every deferred builder below captures this same context, so it must stay alive as
         // long as the dictionary's unbuilt entries. The URI is the base for relative references
         // resolved during those builds.
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AdornerLayerResources.Singleton},@"avares://Syverix.Avalonia/Controls/AdornerLayer.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AdornerLayerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/AdornerLayer.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -27,7 +27,7 @@ namespace CompiledAvaloniaXaml
         // AddDeferred stores a factory rather than a built theme. The look is built from the
         // captured context only when the AdornerLayer key is first looked up, so a fault inside
         // the builder appears at that lookup, not here.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.AdornerLayer), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_1.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.AdornerLayer), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AdornerLayerClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         // A ResourceDictionary is not a StyledElement, so for these targets this test is false and
         // no name scope is attached. Only the Complete call below takes effect. The cast to object
@@ -54,14 +54,14 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateAutoCompleteBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AutoCompleteBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/AutoCompleteBox.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AutoCompleteBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/AutoCompleteBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
         global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         context.PushParent(dictionary);
         // The AutoCompleteBox look is built on its first lookup through the captured context.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.AutoCompleteBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_2.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.AutoCompleteBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AutoCompleteBoxClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -80,7 +80,7 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     public static unsafe void PopulateButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/Button.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/Button.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -106,7 +106,7 @@ namespace CompiledAvaloniaXaml
 
     private static unsafe void PopulateButtonSpinnerTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonSpinnerResources.Singleton},@"avares://Syverix.Avalonia/Controls/ButtonSpinner.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonSpinnerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ButtonSpinner.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -145,13 +145,13 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateCalendarTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarResources.Singleton},@"avares://Syverix.Avalonia/Controls/Calendar.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/Calendar.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
         global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Calendar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_5.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Calendar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -170,13 +170,13 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateCalendarButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarButton.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarButton.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
         global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_6.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarButtonClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -191,7 +191,7 @@ namespace CompiledAvaloniaXaml
 
     private static unsafe void PopulateCalendarDatePickerTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDatePickerResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDatePicker.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDatePickerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDatePicker.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -208,7 +208,7 @@ namespace CompiledAvaloniaXaml
         dictionary.Add((global::System.Object)"CalendarDatePickerCurrentDayFontSize", (global::System.Object)12d);
         // 32d is a double for a height property, stored eagerly like the font size above.
         dictionary.Add((global::System.Object)"CalendarDatePickerMinHeight", (global::System.Object)32d);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CalendarDatePicker), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_7.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CalendarDatePicker), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDatePickerClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -226,7 +226,7 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateCalendarDayButtonTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDayButtonResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDayButton.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDayButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDayButton.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -249,7 +249,7 @@ namespace CompiledAvaloniaXaml
 
     private static unsafe void PopulateCalendarItemTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarItemResources.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarItem.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarItemNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarItem.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -262,10 +262,10 @@ namespace CompiledAvaloniaXaml
         // This string key is separate from the CalendarButton type key registered in
         // CreateCalendarButtonTheme. The two can coexist in one merged set only because one key is
         // a string and the other a Type.
-        dictionary.AddDeferred((global::System.Object)"CalendarButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_9.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"CalendarButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_1,(global::System.IServiceProvider)context));
         // Build_3 is bound to the CalendarItem type key, while Build_1 above is bound to the
         // string key. Swapping the two pointers would store each look under the wrong key.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_9.Build_3,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_3,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -280,14 +280,14 @@ namespace CompiledAvaloniaXaml
 
     private static unsafe void PopulateCarouselTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CarouselResources.Singleton},@"avares://Syverix.Avalonia/Controls/Carousel.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CarouselNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/Carousel.xaml");
         // The deferred Carousel builder captures the context as it stands here, with the
         // dictionary on the parent stack.
         context.RootObject=target;context.IntermediateRoot=target;
         // dictionary is the same object as target, with no cast.
         var dictionary=target;
         context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_10.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CarouselClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -306,7 +306,7 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     public static unsafe void PopulateCheckBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CheckBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/CheckBox.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CheckBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CheckBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -339,7 +339,7 @@ namespace CompiledAvaloniaXaml
     {
         // This look loads from an .axaml URI while the others use .xaml. The URI is the base for
         // relative references, so renaming the file needs this string changed too.
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CircularProgressResources.Singleton},@"avares://Syverix.Avalonia/Controls/CircularProgress.axaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CircularProgressNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CircularProgress.axaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -347,7 +347,7 @@ namespace CompiledAvaloniaXaml
         context.PushParent(dictionary);
         // This key is the library's own CircularProgress control type, not an Avalonia control. A
         // look stored here is found only for that type.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Syverix.Avalonia.Controls.CircularProgress), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_12.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Syverix.Avalonia.Controls.CircularProgress), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CircularProgressClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -362,7 +362,7 @@ namespace CompiledAvaloniaXaml
 
     private static unsafe void PopulateComboBoxTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxResources.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBox.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -388,7 +388,7 @@ namespace CompiledAvaloniaXaml
         dictionary.Add((global::System.Object)"ComboBoxEditableTextPadding", (global::System.Object)new global::Avalonia.Thickness(11, 5, 32, 6));
         // Stored as the double 32.0, for the same reason as the other d-suffixed heights.
         dictionary.Add((global::System.Object)"ComboBoxMinHeight", (global::System.Object)32d);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_13.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -407,13 +407,13 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateComboBoxItemTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxItemResources.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBoxItem.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxItemNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBoxItem.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
         global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBoxItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_14.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBoxItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxItemClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -432,13 +432,13 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateContextMenuTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ContextMenuResources.Singleton},@"avares://Syverix.Avalonia/Controls/ContextMenu.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ContextMenuNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ContextMenu.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
         global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ContextMenu), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_15.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ContextMenu), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ContextMenuClosure.Build_1,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -458,7 +458,7 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateDataValidationErrorsTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DataValidationErrorsResources.Singleton},@"avares://Syverix.Avalonia/Controls/DataValidationErrors.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DataValidationErrorsNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/DataValidationErrors.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -470,10 +470,10 @@ namespace CompiledAvaloniaXaml
         parent?.EnsureCapacity(parent.Count + 2);
         // Build_1 here and Build_4 below come from the same closure type. Each pointer decides
         // which look its key receives.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.DataValidationErrors), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_16.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.DataValidationErrors), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_1,(global::System.IServiceProvider)context));
         // The tooltip variant is stored under a string key, so it is used only where it is asked
         // for by name. The DataValidationErrors type key keeps the default look.
-        dictionary.AddDeferred((global::System.Object)"TooltipDataValidationErrors", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.XamlClosure_16.Build_4,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"TooltipDataValidationErrors", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_4,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -491,7 +491,7 @@ namespace CompiledAvaloniaXaml
     /// </summary>
     private static unsafe void PopulateDateTimePickerSharedTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target)
     {
-        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DateTimePickerSharedResources.Singleton},@"avares://Syverix.Avalonia/Controls/DateTimePickerShared.xaml");
+        var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DateTimePickerSharedNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/DateTimePickerShared.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
         global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
@@ -505,12 +505,12 @@ namespace CompiledAvaloniaXaml
         // These shared keys are meant to be looked up by name from other picker looks. Renaming
         // one breaks every lookup of the old name, and that failure appears only when the entry is
         // resolved.
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerItem", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.Build_1,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.BuildButtonTheme,(global::System.IServiceProvider)context));
-        // The up and down buttons use different builders, BuildRepeatButtonTheme and Build_7, so
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerItem", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_1,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerButtonTheme,(global::System.IServiceProvider)context));
+        // The up and down buttons use different builders, BuildDateTimePickerUpButtonTheme and Build_7, so
         // each direction has its own look.
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerUpButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.BuildRepeatButtonTheme,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerDownButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ThemeBuilders.Build_7,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerUpButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerUpButtonTheme,(global::System.IServiceProvider)context));
+        dictionary.AddDeferred((global::System.Object)"DateTimePickerDownButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_7,(global::System.IServiceProvider)context));
         context.PopParent();
         if ((global::System.Object)root is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);

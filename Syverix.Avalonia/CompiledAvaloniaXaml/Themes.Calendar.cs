@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml;
 public partial class BrushResources
 {
     /// <summary>Calendar.xaml: the root panel holding the one CalendarItem that does the work.</summary>
-    private partial class XamlClosure_5
+    private partial class CalendarClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(Calendar))
         {
@@ -60,7 +60,7 @@ public partial class BrushResources
     }
 
     /// <summary>CalendarButton.xaml: a month or year cell of the calendar's year and decade views.</summary>
-    private partial class XamlClosure_6
+    private partial class CalendarButtonClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(CalendarButton))
         {
@@ -107,7 +107,7 @@ public partial class BrushResources
     /// CalendarDatePicker.xaml: a text box with a calendar button over its right end and the
     /// calendar in a popup below.
     /// </summary>
-    private partial class XamlClosure_7
+    private partial class CalendarDatePickerClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(CalendarDatePicker))
         {
@@ -211,7 +211,7 @@ public partial class BrushResources
     /// CalendarItem.xaml: "CalendarButton" is the flat header/navigation button; the CalendarItem
     /// theme lays out the header, the month view (day titles and 6 weeks) and the year view.
     /// </summary>
-    private partial class XamlClosure_9
+    private partial class CalendarItemClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(Button))
         {

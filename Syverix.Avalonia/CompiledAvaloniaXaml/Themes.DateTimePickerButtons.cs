@@ -16,8 +16,8 @@ namespace CompiledAvaloniaXaml {
     using Avalonia.Styling;
 
     public partial class BrushResources {
-        private partial class ThemeBuilders {
-            public static object BuildButtonTheme(IServiceProvider serviceProvider) {
+        private partial class DateTimePickerSharedClosure {
+            public static object BuildDateTimePickerButtonTheme(IServiceProvider serviceProvider) {
                 var theme = new ControlTheme(typeof(Button));
                 theme.Setters.Add(new Setter(TemplatedControl.BackgroundProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonBackground")));
                 theme.Setters.Add(new Setter(TemplatedControl.ForegroundProperty, new DynamicResourceExtension("DateTimePickerFlyoutButtonForeground")));
@@ -72,7 +72,7 @@ namespace CompiledAvaloniaXaml {
                 return border;
             }
 
-            public static object BuildRepeatButtonTheme(IServiceProvider serviceProvider) {
+            public static object BuildDateTimePickerUpButtonTheme(IServiceProvider serviceProvider) {
                 var theme = new ControlTheme(typeof(RepeatButton));
                 theme.BasedOn = (ControlTheme)new StaticResourceExtension("DateTimePickerButton").ProvideValue(serviceProvider);
                 theme.Setters.Add(new Setter(TemplatedControl.BackgroundProperty, new DynamicResourceExtension("UiTheme06")));

@@ -109,7 +109,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>ContextMenu.xaml</summary>
-        private partial class XamlClosure_15
+        private partial class ContextMenuClosure
         {
             public static unsafe object Build_1(IServiceProvider serviceProvider)
             {

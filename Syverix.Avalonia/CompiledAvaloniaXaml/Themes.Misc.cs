@@ -20,7 +20,7 @@ namespace CompiledAvaloniaXaml;
 public partial class BrushResources
 {
     /// <summary>AutoCompleteBox.xaml: a text box with the suggestion list in a popup below it.</summary>
-    private partial class XamlClosure_2
+    private partial class AutoCompleteBoxClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(AutoCompleteBox))
         {
@@ -87,7 +87,7 @@ public partial class BrushResources
     }
 
     /// <summary>ComboBox.xaml: the selection box with its glyph, the editable text box and the drop-down popup.</summary>
-    private partial class XamlClosure_13
+    private partial class ComboBoxClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(ComboBox))
         {
@@ -216,7 +216,7 @@ public partial class BrushResources
     }
 
     /// <summary>ComboBoxItem.xaml: one row of the drop-down list.</summary>
-    private partial class XamlClosure_14
+    private partial class ComboBoxItemClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(ComboBoxItem))
         {
@@ -311,7 +311,7 @@ public partial class BrushResources
     }
 
     /// <summary>Carousel.xaml: the items panel inside a scroll viewer without scroll bars.</summary>
-    private partial class XamlClosure_10
+    private partial class CarouselClosure
     {
         public static unsafe object Build_1(IServiceProvider sp) => new ControlTheme(typeof(Carousel))
         {

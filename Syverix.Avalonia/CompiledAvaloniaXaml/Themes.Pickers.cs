@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class ThemeBuilders
+        private partial class DateTimePickerSharedClosure
         {
             /// <summary>
             /// "DateTimePickerItem": the items a DateTimePickerPanel makes in the picker presenters.

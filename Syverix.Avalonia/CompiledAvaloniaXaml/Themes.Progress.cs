@@ -76,7 +76,7 @@ namespace CompiledAvaloniaXaml
                     (Layoutable.MarginProperty, TemplatedControl.PaddingProperty));
         }
 
-        private partial class XamlClosure_12
+        private partial class CircularProgressClosure
         {
             /// <summary>
             /// The CircularProgress theme: a ring (Background) with an arc over it (BorderBrush)

@@ -32,7 +32,7 @@ namespace CompiledAvaloniaXaml {
                 // The target property is set only for the length of the ProvideValue call. It is
                 // cleared straight after so that a later extension never sees a property belonging
                 // to another setter.
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object11 = __object10.ProvideValue(temp3);
                 sp.ProvideTargetProperty = null;
                 __object9.Value = __object11;
@@ -48,7 +48,7 @@ namespace CompiledAvaloniaXaml {
                 var __object14 = __object5;
                 var __object15 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonForeground");
                 var temp4 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object16 = __object15.ProvideValue(temp4);
                 sp.ProvideTargetProperty = null;
                 __object14.Value = __object16;
@@ -62,7 +62,7 @@ namespace CompiledAvaloniaXaml {
                 var __object19 = __object5;
                 var __object20 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonBorderThickness");
                 var temp5 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object21 = __object20.ProvideValue(temp5);
                 sp.ProvideTargetProperty = null;
                 __object19.Value = __object21;
@@ -76,7 +76,7 @@ namespace CompiledAvaloniaXaml {
                 var __object24 = __object5;
                 var __object25 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonMinHeight");
                 var temp6 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object26 = __object25.ProvideValue(temp6);
                 sp.ProvideTargetProperty = null;
                 __object24.Value = __object26;
@@ -129,7 +129,7 @@ namespace CompiledAvaloniaXaml {
                 var __object41 = __object5;
                 var __object42 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ButtonPadding");
                 var temp7 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object43 = __object42.ProvideValue(temp7);
                 sp.ProvideTargetProperty = null;
                 __object41.Value = __object43;
@@ -143,7 +143,7 @@ namespace CompiledAvaloniaXaml {
                 var __object46 = __object5;
                 var __object47 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ButtonCornerRadius");
                 var temp8 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object48 = __object47.ProvideValue(temp8);
                 sp.ProvideTargetProperty = null;
                 __object46.Value = __object48;
@@ -159,7 +159,7 @@ namespace CompiledAvaloniaXaml {
                 // bold.
                 var __object52 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontInterMedium");
                 var temp9 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object53 = __object52.ProvideValue(temp9);
                 sp.ProvideTargetProperty = null;
                 __object51.Value = __object53;
@@ -201,7 +201,7 @@ namespace CompiledAvaloniaXaml {
                 var __object64 = __object5;
                 var __object65 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontInterExtraBold");
                 var temp10 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object66 = __object65.ProvideValue(temp10);
                 sp.ProvideTargetProperty = null;
                 __object64.Value = __object66;
@@ -225,7 +225,7 @@ namespace CompiledAvaloniaXaml {
                 var __object71 = __object5;
                 var __object72 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonSeparatorBorderBrushChecked");
                 var temp11 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object73 = __object72.ProvideValue(temp11);
                 sp.ProvideTargetProperty = null;
                 __object71.Value = __object73;
@@ -246,7 +246,7 @@ namespace CompiledAvaloniaXaml {
                 var __object78 = __object5;
                 var __object79 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonSeparatorBorderBrushDisabled");
                 var temp12 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object80 = __object79.ProvideValue(temp12);
                 sp.ProvideTargetProperty = null;
                 __object78.Value = __object80;
@@ -269,7 +269,7 @@ namespace CompiledAvaloniaXaml {
                 var __object85 = __object5;
                 var __object86 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonSeparatorBorderBrushCheckedDisabled");
                 var temp13 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object87 = __object86.ProvideValue(temp13);
                 sp.ProvideTargetProperty = null;
                 __object85.Value = __object87;
@@ -292,7 +292,7 @@ namespace CompiledAvaloniaXaml {
                 var __object92 = __object5;
                 var __object93 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonSeparatorBorderBrushPressed");
                 var temp14 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object94 = __object93.ProvideValue(temp14);
                 sp.ProvideTargetProperty = null;
                 __object92.Value = __object94;
@@ -316,7 +316,7 @@ namespace CompiledAvaloniaXaml {
                 var __object99 = __object5;
                 var __object100 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SplitButtonSeparatorBorderBrushPressedChecked");
                 var temp15 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object101 = __object100.ProvideValue(temp15);
                 sp.ProvideTargetProperty = null;
                 __object99.Value = __object101;
@@ -397,7 +397,7 @@ namespace CompiledAvaloniaXaml {
                 var __object126 = __object5;
                 var __object127 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red08");
                 var temp16 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object128 = __object127.ProvideValue(temp16);
                 sp.ProvideTargetProperty = null;
                 __object126.Value = __object128;
@@ -418,7 +418,7 @@ namespace CompiledAvaloniaXaml {
                 var __object133 = __object5;
                 var __object134 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red09");
                 var temp17 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object135 = __object134.ProvideValue(temp17);
                 sp.ProvideTargetProperty = null;
                 __object133.Value = __object135;
@@ -439,7 +439,7 @@ namespace CompiledAvaloniaXaml {
                 var __object140 = __object5;
                 var __object141 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red04");
                 var temp18 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object142 = __object141.ProvideValue(temp18);
                 sp.ProvideTargetProperty = null;
                 __object140.Value = __object142;
@@ -462,7 +462,7 @@ namespace CompiledAvaloniaXaml {
                 var __object147 = __object5;
                 var __object148 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red05");
                 var temp19 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object149 = __object148.ProvideValue(temp19);
                 sp.ProvideTargetProperty = null;
                 __object147.Value = __object149;
@@ -485,7 +485,7 @@ namespace CompiledAvaloniaXaml {
                 var __object154 = __object5;
                 var __object155 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red06");
                 var temp20 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object156 = __object155.ProvideValue(temp20);
                 sp.ProvideTargetProperty = null;
                 __object154.Value = __object156;
@@ -508,7 +508,7 @@ namespace CompiledAvaloniaXaml {
                 var __object160 = __object5;
                 var __object161 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Red07");
                 var temp21 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object162 = __object161.ProvideValue(temp21);
                 sp.ProvideTargetProperty = null;
                 __object160.Value = __object162;
@@ -550,7 +550,7 @@ namespace CompiledAvaloniaXaml {
                 var __object175 = __object5;
                 var __object176 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink08");
                 var temp22 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object177 = __object176.ProvideValue(temp22);
                 sp.ProvideTargetProperty = null;
                 __object175.Value = __object177;
@@ -571,7 +571,7 @@ namespace CompiledAvaloniaXaml {
                 var __object182 = __object5;
                 var __object183 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink09");
                 var temp23 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object184 = __object183.ProvideValue(temp23);
                 sp.ProvideTargetProperty = null;
                 __object182.Value = __object184;
@@ -592,7 +592,7 @@ namespace CompiledAvaloniaXaml {
                 var __object189 = __object5;
                 var __object190 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink04");
                 var temp24 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object191 = __object190.ProvideValue(temp24);
                 sp.ProvideTargetProperty = null;
                 __object189.Value = __object191;
@@ -613,7 +613,7 @@ namespace CompiledAvaloniaXaml {
                 var __object196 = __object5;
                 var __object197 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink05");
                 var temp25 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object198 = __object197.ProvideValue(temp25);
                 sp.ProvideTargetProperty = null;
                 __object196.Value = __object198;
@@ -634,7 +634,7 @@ namespace CompiledAvaloniaXaml {
                 var __object203 = __object5;
                 var __object204 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink06");
                 var temp26 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object205 = __object204.ProvideValue(temp26);
                 sp.ProvideTargetProperty = null;
                 __object203.Value = __object205;
@@ -654,7 +654,7 @@ namespace CompiledAvaloniaXaml {
                 var __object209 = __object5;
                 var __object210 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Pink07");
                 var temp27 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object211 = __object210.ProvideValue(temp27);
                 sp.ProvideTargetProperty = null;
                 __object209.Value = __object211;
@@ -693,7 +693,7 @@ namespace CompiledAvaloniaXaml {
                 var __object224 = __object5;
                 var __object225 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple08");
                 var temp28 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object226 = __object225.ProvideValue(temp28);
                 sp.ProvideTargetProperty = null;
                 __object224.Value = __object226;
@@ -714,7 +714,7 @@ namespace CompiledAvaloniaXaml {
                 var __object231 = __object5;
                 var __object232 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple09");
                 var temp29 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object233 = __object232.ProvideValue(temp29);
                 sp.ProvideTargetProperty = null;
                 __object231.Value = __object233;
@@ -735,7 +735,7 @@ namespace CompiledAvaloniaXaml {
                 var __object238 = __object5;
                 var __object239 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple04");
                 var temp30 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object240 = __object239.ProvideValue(temp30);
                 sp.ProvideTargetProperty = null;
                 __object238.Value = __object240;
@@ -756,7 +756,7 @@ namespace CompiledAvaloniaXaml {
                 var __object245 = __object5;
                 var __object246 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple05");
                 var temp31 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object247 = __object246.ProvideValue(temp31);
                 sp.ProvideTargetProperty = null;
                 __object245.Value = __object247;
@@ -777,7 +777,7 @@ namespace CompiledAvaloniaXaml {
                 var __object252 = __object5;
                 var __object253 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple06");
                 var temp32 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object254 = __object253.ProvideValue(temp32);
                 sp.ProvideTargetProperty = null;
                 __object252.Value = __object254;
@@ -797,7 +797,7 @@ namespace CompiledAvaloniaXaml {
                 var __object258 = __object5;
                 var __object259 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Purple07");
                 var temp33 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object260 = __object259.ProvideValue(temp33);
                 sp.ProvideTargetProperty = null;
                 __object258.Value = __object260;
@@ -836,7 +836,7 @@ namespace CompiledAvaloniaXaml {
                 var __object273 = __object5;
                 var __object274 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple08");
                 var temp34 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object275 = __object274.ProvideValue(temp34);
                 sp.ProvideTargetProperty = null;
                 __object273.Value = __object275;
@@ -857,7 +857,7 @@ namespace CompiledAvaloniaXaml {
                 var __object280 = __object5;
                 var __object281 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple09");
                 var temp35 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object282 = __object281.ProvideValue(temp35);
                 sp.ProvideTargetProperty = null;
                 __object280.Value = __object282;
@@ -878,7 +878,7 @@ namespace CompiledAvaloniaXaml {
                 var __object287 = __object5;
                 var __object288 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple04");
                 var temp36 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object289 = __object288.ProvideValue(temp36);
                 sp.ProvideTargetProperty = null;
                 __object287.Value = __object289;
@@ -899,7 +899,7 @@ namespace CompiledAvaloniaXaml {
                 var __object294 = __object5;
                 var __object295 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple05");
                 var temp37 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object296 = __object295.ProvideValue(temp37);
                 sp.ProvideTargetProperty = null;
                 __object294.Value = __object296;
@@ -920,7 +920,7 @@ namespace CompiledAvaloniaXaml {
                 var __object301 = __object5;
                 var __object302 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple06");
                 var temp38 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object303 = __object302.ProvideValue(temp38);
                 sp.ProvideTargetProperty = null;
                 __object301.Value = __object303;
@@ -940,7 +940,7 @@ namespace CompiledAvaloniaXaml {
                 var __object307 = __object5;
                 var __object308 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepPurple07");
                 var temp39 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object309 = __object308.ProvideValue(temp39);
                 sp.ProvideTargetProperty = null;
                 __object307.Value = __object309;
@@ -979,7 +979,7 @@ namespace CompiledAvaloniaXaml {
                 var __object322 = __object5;
                 var __object323 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo08");
                 var temp40 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object324 = __object323.ProvideValue(temp40);
                 sp.ProvideTargetProperty = null;
                 __object322.Value = __object324;
@@ -1000,7 +1000,7 @@ namespace CompiledAvaloniaXaml {
                 var __object329 = __object5;
                 var __object330 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo09");
                 var temp41 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object331 = __object330.ProvideValue(temp41);
                 sp.ProvideTargetProperty = null;
                 __object329.Value = __object331;
@@ -1021,7 +1021,7 @@ namespace CompiledAvaloniaXaml {
                 var __object336 = __object5;
                 var __object337 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo04");
                 var temp42 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object338 = __object337.ProvideValue(temp42);
                 sp.ProvideTargetProperty = null;
                 __object336.Value = __object338;
@@ -1042,7 +1042,7 @@ namespace CompiledAvaloniaXaml {
                 var __object343 = __object5;
                 var __object344 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo05");
                 var temp43 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object345 = __object344.ProvideValue(temp43);
                 sp.ProvideTargetProperty = null;
                 __object343.Value = __object345;
@@ -1063,7 +1063,7 @@ namespace CompiledAvaloniaXaml {
                 var __object350 = __object5;
                 var __object351 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo06");
                 var temp44 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object352 = __object351.ProvideValue(temp44);
                 sp.ProvideTargetProperty = null;
                 __object350.Value = __object352;
@@ -1083,7 +1083,7 @@ namespace CompiledAvaloniaXaml {
                 var __object356 = __object5;
                 var __object357 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Indigo07");
                 var temp45 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object358 = __object357.ProvideValue(temp45);
                 sp.ProvideTargetProperty = null;
                 __object356.Value = __object358;
@@ -1122,7 +1122,7 @@ namespace CompiledAvaloniaXaml {
                 var __object371 = __object5;
                 var __object372 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue08");
                 var temp46 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object373 = __object372.ProvideValue(temp46);
                 sp.ProvideTargetProperty = null;
                 __object371.Value = __object373;
@@ -1143,7 +1143,7 @@ namespace CompiledAvaloniaXaml {
                 var __object378 = __object5;
                 var __object379 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue09");
                 var temp47 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object380 = __object379.ProvideValue(temp47);
                 sp.ProvideTargetProperty = null;
                 __object378.Value = __object380;
@@ -1164,7 +1164,7 @@ namespace CompiledAvaloniaXaml {
                 var __object385 = __object5;
                 var __object386 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue04");
                 var temp48 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object387 = __object386.ProvideValue(temp48);
                 sp.ProvideTargetProperty = null;
                 __object385.Value = __object387;
@@ -1185,7 +1185,7 @@ namespace CompiledAvaloniaXaml {
                 var __object392 = __object5;
                 var __object393 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue05");
                 var temp49 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object394 = __object393.ProvideValue(temp49);
                 sp.ProvideTargetProperty = null;
                 __object392.Value = __object394;
@@ -1206,7 +1206,7 @@ namespace CompiledAvaloniaXaml {
                 var __object399 = __object5;
                 var __object400 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue06");
                 var temp50 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object401 = __object400.ProvideValue(temp50);
                 sp.ProvideTargetProperty = null;
                 __object399.Value = __object401;
@@ -1226,7 +1226,7 @@ namespace CompiledAvaloniaXaml {
                 var __object405 = __object5;
                 var __object406 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Blue07");
                 var temp51 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object407 = __object406.ProvideValue(temp51);
                 sp.ProvideTargetProperty = null;
                 __object405.Value = __object407;
@@ -1265,7 +1265,7 @@ namespace CompiledAvaloniaXaml {
                 var __object420 = __object5;
                 var __object421 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal08");
                 var temp52 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object422 = __object421.ProvideValue(temp52);
                 sp.ProvideTargetProperty = null;
                 __object420.Value = __object422;
@@ -1286,7 +1286,7 @@ namespace CompiledAvaloniaXaml {
                 var __object427 = __object5;
                 var __object428 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal09");
                 var temp53 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object429 = __object428.ProvideValue(temp53);
                 sp.ProvideTargetProperty = null;
                 __object427.Value = __object429;
@@ -1307,7 +1307,7 @@ namespace CompiledAvaloniaXaml {
                 var __object434 = __object5;
                 var __object435 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal04");
                 var temp54 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object436 = __object435.ProvideValue(temp54);
                 sp.ProvideTargetProperty = null;
                 __object434.Value = __object436;
@@ -1328,7 +1328,7 @@ namespace CompiledAvaloniaXaml {
                 var __object441 = __object5;
                 var __object442 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal05");
                 var temp55 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object443 = __object442.ProvideValue(temp55);
                 sp.ProvideTargetProperty = null;
                 __object441.Value = __object443;
@@ -1349,7 +1349,7 @@ namespace CompiledAvaloniaXaml {
                 var __object448 = __object5;
                 var __object449 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal06");
                 var temp56 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object450 = __object449.ProvideValue(temp56);
                 sp.ProvideTargetProperty = null;
                 __object448.Value = __object450;
@@ -1369,7 +1369,7 @@ namespace CompiledAvaloniaXaml {
                 var __object454 = __object5;
                 var __object455 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Teal07");
                 var temp57 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object456 = __object455.ProvideValue(temp57);
                 sp.ProvideTargetProperty = null;
                 __object454.Value = __object456;
@@ -1408,7 +1408,7 @@ namespace CompiledAvaloniaXaml {
                 var __object469 = __object5;
                 var __object470 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green08");
                 var temp58 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object471 = __object470.ProvideValue(temp58);
                 sp.ProvideTargetProperty = null;
                 __object469.Value = __object471;
@@ -1429,7 +1429,7 @@ namespace CompiledAvaloniaXaml {
                 var __object476 = __object5;
                 var __object477 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green09");
                 var temp59 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object478 = __object477.ProvideValue(temp59);
                 sp.ProvideTargetProperty = null;
                 __object476.Value = __object478;
@@ -1450,7 +1450,7 @@ namespace CompiledAvaloniaXaml {
                 var __object483 = __object5;
                 var __object484 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green04");
                 var temp60 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object485 = __object484.ProvideValue(temp60);
                 sp.ProvideTargetProperty = null;
                 __object483.Value = __object485;
@@ -1471,7 +1471,7 @@ namespace CompiledAvaloniaXaml {
                 var __object490 = __object5;
                 var __object491 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green05");
                 var temp61 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object492 = __object491.ProvideValue(temp61);
                 sp.ProvideTargetProperty = null;
                 __object490.Value = __object492;
@@ -1492,7 +1492,7 @@ namespace CompiledAvaloniaXaml {
                 var __object497 = __object5;
                 var __object498 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green06");
                 var temp62 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object499 = __object498.ProvideValue(temp62);
                 sp.ProvideTargetProperty = null;
                 __object497.Value = __object499;
@@ -1512,7 +1512,7 @@ namespace CompiledAvaloniaXaml {
                 var __object503 = __object5;
                 var __object504 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Green07");
                 var temp63 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object505 = __object504.ProvideValue(temp63);
                 sp.ProvideTargetProperty = null;
                 __object503.Value = __object505;
@@ -1551,7 +1551,7 @@ namespace CompiledAvaloniaXaml {
                 var __object518 = __object5;
                 var __object519 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber08");
                 var temp64 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object520 = __object519.ProvideValue(temp64);
                 sp.ProvideTargetProperty = null;
                 __object518.Value = __object520;
@@ -1572,7 +1572,7 @@ namespace CompiledAvaloniaXaml {
                 var __object525 = __object5;
                 var __object526 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber09");
                 var temp65 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object527 = __object526.ProvideValue(temp65);
                 sp.ProvideTargetProperty = null;
                 __object525.Value = __object527;
@@ -1593,7 +1593,7 @@ namespace CompiledAvaloniaXaml {
                 var __object532 = __object5;
                 var __object533 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber04");
                 var temp66 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object534 = __object533.ProvideValue(temp66);
                 sp.ProvideTargetProperty = null;
                 __object532.Value = __object534;
@@ -1614,7 +1614,7 @@ namespace CompiledAvaloniaXaml {
                 var __object539 = __object5;
                 var __object540 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber05");
                 var temp67 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object541 = __object540.ProvideValue(temp67);
                 sp.ProvideTargetProperty = null;
                 __object539.Value = __object541;
@@ -1635,7 +1635,7 @@ namespace CompiledAvaloniaXaml {
                 var __object546 = __object5;
                 var __object547 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber06");
                 var temp68 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object548 = __object547.ProvideValue(temp68);
                 sp.ProvideTargetProperty = null;
                 __object546.Value = __object548;
@@ -1655,7 +1655,7 @@ namespace CompiledAvaloniaXaml {
                 var __object552 = __object5;
                 var __object553 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Amber07");
                 var temp69 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object554 = __object553.ProvideValue(temp69);
                 sp.ProvideTargetProperty = null;
                 __object552.Value = __object554;
@@ -1694,7 +1694,7 @@ namespace CompiledAvaloniaXaml {
                 var __object567 = __object5;
                 var __object568 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange08");
                 var temp70 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object569 = __object568.ProvideValue(temp70);
                 sp.ProvideTargetProperty = null;
                 __object567.Value = __object569;
@@ -1715,7 +1715,7 @@ namespace CompiledAvaloniaXaml {
                 var __object574 = __object5;
                 var __object575 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange09");
                 var temp71 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object576 = __object575.ProvideValue(temp71);
                 sp.ProvideTargetProperty = null;
                 __object574.Value = __object576;
@@ -1736,7 +1736,7 @@ namespace CompiledAvaloniaXaml {
                 var __object581 = __object5;
                 var __object582 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange04");
                 var temp72 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object583 = __object582.ProvideValue(temp72);
                 sp.ProvideTargetProperty = null;
                 __object581.Value = __object583;
@@ -1757,7 +1757,7 @@ namespace CompiledAvaloniaXaml {
                 var __object588 = __object5;
                 var __object589 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange05");
                 var temp73 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object590 = __object589.ProvideValue(temp73);
                 sp.ProvideTargetProperty = null;
                 __object588.Value = __object590;
@@ -1778,7 +1778,7 @@ namespace CompiledAvaloniaXaml {
                 var __object595 = __object5;
                 var __object596 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange06");
                 var temp74 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object597 = __object596.ProvideValue(temp74);
                 sp.ProvideTargetProperty = null;
                 __object595.Value = __object597;
@@ -1798,7 +1798,7 @@ namespace CompiledAvaloniaXaml {
                 var __object601 = __object5;
                 var __object602 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Orange07");
                 var temp75 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object603 = __object602.ProvideValue(temp75);
                 sp.ProvideTargetProperty = null;
                 __object601.Value = __object603;
@@ -1837,7 +1837,7 @@ namespace CompiledAvaloniaXaml {
                 var __object616 = __object5;
                 var __object617 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange08");
                 var temp76 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object618 = __object617.ProvideValue(temp76);
                 sp.ProvideTargetProperty = null;
                 __object616.Value = __object618;
@@ -1858,7 +1858,7 @@ namespace CompiledAvaloniaXaml {
                 var __object623 = __object5;
                 var __object624 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange09");
                 var temp77 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object625 = __object624.ProvideValue(temp77);
                 sp.ProvideTargetProperty = null;
                 __object623.Value = __object625;
@@ -1879,7 +1879,7 @@ namespace CompiledAvaloniaXaml {
                 var __object630 = __object5;
                 var __object631 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange04");
                 var temp78 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object632 = __object631.ProvideValue(temp78);
                 sp.ProvideTargetProperty = null;
                 __object630.Value = __object632;
@@ -1900,7 +1900,7 @@ namespace CompiledAvaloniaXaml {
                 var __object637 = __object5;
                 var __object638 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange05");
                 var temp79 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object639 = __object638.ProvideValue(temp79);
                 sp.ProvideTargetProperty = null;
                 __object637.Value = __object639;
@@ -1921,7 +1921,7 @@ namespace CompiledAvaloniaXaml {
                 var __object644 = __object5;
                 var __object645 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange06");
                 var temp80 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object646 = __object645.ProvideValue(temp80);
                 sp.ProvideTargetProperty = null;
                 __object644.Value = __object646;
@@ -1941,7 +1941,7 @@ namespace CompiledAvaloniaXaml {
                 var __object650 = __object5;
                 var __object651 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DeepOrange07");
                 var temp81 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object652 = __object651.ProvideValue(temp81);
                 sp.ProvideTargetProperty = null;
                 __object650.Value = __object652;
@@ -1980,7 +1980,7 @@ namespace CompiledAvaloniaXaml {
                 var __object665 = __object5;
                 var __object666 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown08");
                 var temp82 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object667 = __object666.ProvideValue(temp82);
                 sp.ProvideTargetProperty = null;
                 __object665.Value = __object667;
@@ -2001,7 +2001,7 @@ namespace CompiledAvaloniaXaml {
                 var __object672 = __object5;
                 var __object673 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown09");
                 var temp83 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object674 = __object673.ProvideValue(temp83);
                 sp.ProvideTargetProperty = null;
                 __object672.Value = __object674;
@@ -2022,7 +2022,7 @@ namespace CompiledAvaloniaXaml {
                 var __object679 = __object5;
                 var __object680 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown04");
                 var temp84 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object681 = __object680.ProvideValue(temp84);
                 sp.ProvideTargetProperty = null;
                 __object679.Value = __object681;
@@ -2043,7 +2043,7 @@ namespace CompiledAvaloniaXaml {
                 var __object686 = __object5;
                 var __object687 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown05");
                 var temp85 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object688 = __object687.ProvideValue(temp85);
                 sp.ProvideTargetProperty = null;
                 __object686.Value = __object688;
@@ -2064,7 +2064,7 @@ namespace CompiledAvaloniaXaml {
                 var __object693 = __object5;
                 var __object694 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown06");
                 var temp86 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object695 = __object694.ProvideValue(temp86);
                 sp.ProvideTargetProperty = null;
                 __object693.Value = __object695;
@@ -2084,7 +2084,7 @@ namespace CompiledAvaloniaXaml {
                 var __object699 = __object5;
                 var __object700 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brown07");
                 var temp87 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object701 = __object700.ProvideValue(temp87);
                 sp.ProvideTargetProperty = null;
                 __object699.Value = __object701;
@@ -2124,7 +2124,7 @@ namespace CompiledAvaloniaXaml {
                 var __object714 = __object5;
                 var __object715 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey08");
                 var temp88 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object716 = __object715.ProvideValue(temp88);
                 sp.ProvideTargetProperty = null;
                 __object714.Value = __object716;
@@ -2145,7 +2145,7 @@ namespace CompiledAvaloniaXaml {
                 var __object721 = __object5;
                 var __object722 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey09");
                 var temp89 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object723 = __object722.ProvideValue(temp89);
                 sp.ProvideTargetProperty = null;
                 __object721.Value = __object723;
@@ -2166,7 +2166,7 @@ namespace CompiledAvaloniaXaml {
                 var __object728 = __object5;
                 var __object729 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey04");
                 var temp90 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object730 = __object729.ProvideValue(temp90);
                 sp.ProvideTargetProperty = null;
                 __object728.Value = __object730;
@@ -2187,7 +2187,7 @@ namespace CompiledAvaloniaXaml {
                 var __object735 = __object5;
                 var __object736 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey05");
                 var temp91 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object737 = __object736.ProvideValue(temp91);
                 sp.ProvideTargetProperty = null;
                 __object735.Value = __object737;
@@ -2208,7 +2208,7 @@ namespace CompiledAvaloniaXaml {
                 var __object742 = __object5;
                 var __object743 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey06");
                 var temp92 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object744 = __object743.ProvideValue(temp92);
                 sp.ProvideTargetProperty = null;
                 __object742.Value = __object744;
@@ -2228,7 +2228,7 @@ namespace CompiledAvaloniaXaml {
                 var __object748 = __object5;
                 var __object749 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("BlueGrey07");
                 var temp93 = sp;
-                sp.ProvideTargetProperty = XamlIlHelpers.dl();
+                sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 var __object750 = __object749.ProvideValue(temp93);
                 sp.ProvideTargetProperty = null;
                 __object748.Value = __object750;

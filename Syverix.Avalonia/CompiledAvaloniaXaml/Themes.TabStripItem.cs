@@ -16,7 +16,7 @@ namespace CompiledAvaloniaXaml {
 	{
 		private partial class TabStripItemClosure
 		{
-			public static unsafe object CreateTabStripItemTheme(IServiceProvider serviceProvider)
+			public static unsafe object BuildTabStripItemTheme(IServiceProvider serviceProvider)
 			{
 				ControlTheme theme = new ControlTheme { TargetType = typeof(TabStripItem) };
 

@@ -177,7 +177,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>DataValidationErrors.xaml</summary>
-        private partial class XamlClosure_16
+        private partial class DataValidationErrorsClosure
         {
             /// <summary>The errors listed under the control.</summary>
             public static unsafe object Build_1(IServiceProvider serviceProvider)

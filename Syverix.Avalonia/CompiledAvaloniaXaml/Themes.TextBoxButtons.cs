@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class TextBoxClosure
         {
-            public static unsafe object BuildButtonTheme(IServiceProvider e)
+            public static unsafe object BuildTextBoxButtonTheme(IServiceProvider e)
             {
                 XamlIlContext.Context<ResourceDictionary> x = CreateContext(e);
 
@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds a ToggleButton theme that has no setters of its own.
             /// </summary>
-            public static object BuildToggleButtonTheme(IServiceProvider e)
+            public static object BuildTextBoxToggleButtonTheme(IServiceProvider e)
             {
                 XamlIlContext.Context<ResourceDictionary> x = CreateContext(e);
 

@@ -32,7 +32,7 @@ namespace CompiledAvaloniaXaml
                 var serviceProvider2 = context;
                 // ProvideTargetProperty is set only for the ProvideValue call and cleared right
                 // after it, so the next extension never sees a stale target.
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj6 = dynamicResourceExtension.ProvideValue(serviceProvider2);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj6;
@@ -47,7 +47,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension2 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBackground");
                 var serviceProvider3 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj9 = dynamicResourceExtension2.ProvideValue(serviceProvider3);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj9;
@@ -64,7 +64,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxForeground");
                 var serviceProvider4 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj12 = dynamicResourceExtension3.ProvideValue(serviceProvider4);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj12;
@@ -79,7 +79,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension4 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderBrush");
                 var serviceProvider5 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj15 = dynamicResourceExtension4.ProvideValue(serviceProvider5);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj15;
@@ -94,7 +94,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension5 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxSelectionHighlightColor");
                 var serviceProvider6 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj18 = dynamicResourceExtension5.ProvideValue(serviceProvider6);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj18;
@@ -109,7 +109,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxSelectionForegroundColor");
                 var serviceProvider7 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj21 = dynamicResourceExtension6.ProvideValue(serviceProvider7);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj21;
@@ -124,7 +124,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension7 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderThickness");
                 var serviceProvider8 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj24 = dynamicResourceExtension7.ProvideValue(serviceProvider8);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj24;
@@ -139,7 +139,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension8 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxCornerRadius");
                 var serviceProvider9 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj27 = dynamicResourceExtension8.ProvideValue(serviceProvider9);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj27;
@@ -166,7 +166,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension9 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxPadding");
                 var serviceProvider10 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj30 = dynamicResourceExtension9.ProvideValue(serviceProvider10);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj30;
@@ -202,7 +202,7 @@ namespace CompiledAvaloniaXaml
                 obj5.Property = global::Avalonia.Controls.Control.ContextFlyoutProperty;
                 property2 = obj5;
                 var serviceProvider11 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj33;
                 var onFormFactorExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.OnFormFactorExtension();
                 var serviceProvider12 = context;
@@ -214,7 +214,7 @@ namespace CompiledAvaloniaXaml
                     // later change to the resource does not reach this setter.
                     var staticResourceExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension((object)"DefaultTextBoxContextFlyout");
                     var serviceProvider13 = context;
-                    context.ProvideTargetProperty = XamlIlHelpers.dl();
+                    context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     obj33 = staticResourceExtension.ProvideValue(serviceProvider13);
                     context.ProvideTargetProperty = (global::System.Object)null;
                 }
@@ -222,7 +222,7 @@ namespace CompiledAvaloniaXaml
                 {
                     var staticResourceExtension2 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension((object)"HorizontalTextBoxContextFlyout");
                     var serviceProvider14 = context;
-                    context.ProvideTargetProperty = XamlIlHelpers.dl();
+                    context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     obj33 = staticResourceExtension2.ProvideValue(serviceProvider14);
                     context.ProvideTargetProperty = (global::System.Object)null;
                 }
@@ -270,7 +270,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension10 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxForegroundDisabled");
                 var serviceProvider15 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj39 = dynamicResourceExtension10.ProvideValue(serviceProvider15);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj39;
@@ -291,7 +291,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension11 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBackgroundDisabled");
                 var serviceProvider16 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj42 = dynamicResourceExtension11.ProvideValue(serviceProvider16);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj42;
@@ -304,7 +304,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension12 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderBrushDisabled");
                 var serviceProvider17 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj44 = dynamicResourceExtension12.ProvideValue(serviceProvider17);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj44;
@@ -337,7 +337,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension13 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderBrushFocused");
                 var serviceProvider18 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj49 = dynamicResourceExtension13.ProvideValue(serviceProvider18);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj49;
@@ -352,7 +352,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension14 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderThicknessFocused");
                 var serviceProvider19 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj51 = dynamicResourceExtension14.ProvideValue(serviceProvider19);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj51;
@@ -383,7 +383,7 @@ namespace CompiledAvaloniaXaml
                 // TextBox-specific key, so changing Red05 changes it here as well.
                 var dynamicResourceExtension15 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"Red05");
                 var serviceProvider20 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj55 = dynamicResourceExtension15.ProvideValue(serviceProvider20);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj55;
@@ -396,7 +396,7 @@ namespace CompiledAvaloniaXaml
                 property2 = obj5;
                 var dynamicResourceExtension16 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"TextBoxBorderThicknessFocused");
                 var serviceProvider21 = context;
-                context.ProvideTargetProperty = XamlIlHelpers.dl();
+                context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                 object obj57 = dynamicResourceExtension16.ProvideValue(serviceProvider21);
                 context.ProvideTargetProperty = (global::System.Object)null;
                 property2.Value = (object)obj57;

@@ -112,7 +112,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>AdornerLayer.xaml: the focus rectangle drawn around the focused control.</summary>
-        private partial class XamlClosure_1
+        private partial class AdornerLayerClosure
         {
             public static unsafe object Build_1(IServiceProvider serviceProvider)
             {

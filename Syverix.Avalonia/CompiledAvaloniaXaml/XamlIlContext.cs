@@ -132,7 +132,7 @@ namespace CompiledAvaloniaXaml
             private static IPropertyInfo s_setterValue;
 
             /// <summary><c>Setter.Value</c>, the target of a markup extension inside a Setter.</summary>
-            public static IPropertyInfo dl() => s_setterValue ??= new ClrPropertyInfo("Value",
+            public static IPropertyInfo SetterValueProperty() => s_setterValue ??= new ClrPropertyInfo("Value",
                 target => ((Setter)target).Value, (target, value) => ((Setter)target).Value = value, typeof(object));
         }
 
@@ -143,7 +143,7 @@ namespace CompiledAvaloniaXaml
             /// Sets SolidColorBrush.Color from a markup extension's result: a binding is bound, unset
             /// clears, anything else must be a Color (null or another type throws, as the emitted setter).
             /// </summary>
-            public static void fc(SolidColorBrush brush, object value)
+            public static void SetBrushColor(SolidColorBrush brush, object value)
             {
                 if (value is IBinding binding)
                     brush.Bind(SolidColorBrush.ColorProperty, binding);
@@ -177,59 +177,59 @@ namespace CompiledAvaloniaXaml
         }
 
         // One namespace-info object per source file, as the compiler emits them; all see the same namespaces.
-        private sealed class AdornerLayerResources : XamlNamespaceInfo { }
-        private sealed class AutoCompleteBoxResources : XamlNamespaceInfo { }
-        private sealed class ButtonResources : XamlNamespaceInfo { }
-        private sealed class ButtonSpinnerResources : XamlNamespaceInfo { }
-        private sealed class CalendarResources : XamlNamespaceInfo { }
-        private sealed class CalendarButtonResources : XamlNamespaceInfo { }
-        private sealed class CalendarDatePickerResources : XamlNamespaceInfo { }
-        private sealed class CalendarDayButtonResources : XamlNamespaceInfo { }
-        private sealed class CalendarItemResources : XamlNamespaceInfo { }
-        private sealed class CarouselResources : XamlNamespaceInfo { }
-        private sealed class CheckBoxResources : XamlNamespaceInfo { }
-        private sealed class CircularProgressResources : XamlNamespaceInfo { }
-        private sealed class ComboBoxResources : XamlNamespaceInfo { }
-        private sealed class ComboBoxItemResources : XamlNamespaceInfo { }
-        private sealed class ContextMenuResources : XamlNamespaceInfo { }
-        private sealed class DataValidationErrorsResources : XamlNamespaceInfo { }
-        private sealed class DateTimePickerSharedResources : XamlNamespaceInfo { }
-        private sealed class DatePickerLoader : XamlNamespaceInfo { }
-        private sealed class DropDownButtonLoader : XamlNamespaceInfo { }
-        private sealed class EmbeddableControlRootLoader : XamlNamespaceInfo { }
-        private sealed class ExpanderLoader : XamlNamespaceInfo { }
-        private sealed class FlyoutPresenterLoader : XamlNamespaceInfo { }
-        private sealed class GridSplitterLoader : XamlNamespaceInfo { }
-        private sealed class HeaderedContentControlLoader : XamlNamespaceInfo { }
-        private sealed class HyperlinkButtonLoader : XamlNamespaceInfo { }
-        private sealed class ItemsControlLoader : XamlNamespaceInfo { }
-        private sealed class LabelLoader : XamlNamespaceInfo { }
-        private sealed class ListBoxLoader : XamlNamespaceInfo { }
-        private sealed class ListBoxItemLoader : XamlNamespaceInfo { }
-        private sealed class ManagedFileChooserLoader : XamlNamespaceInfo { }
-        private sealed class MenuLoader : XamlNamespaceInfo { }
-        private sealed class MenuFlyoutPresenterLoader : XamlNamespaceInfo { }
-        private sealed class MenuItemLoader : XamlNamespaceInfo { }
-        private sealed class SplitViewSingleton : XamlNamespaceInfo { }
-        private sealed class TabControlSingleton : XamlNamespaceInfo { }
-        private sealed class TabItemSingleton : XamlNamespaceInfo { }
-        private sealed class TabStripSingleton : XamlNamespaceInfo { }
-        private sealed class TabStripItemSingleton : XamlNamespaceInfo { }
-        private sealed class TextBoxSingleton : XamlNamespaceInfo { }
-        private sealed class TextSelectionHandleSingleton : XamlNamespaceInfo { }
-        private sealed class ThemeVariantScopeSingleton : XamlNamespaceInfo { }
-        private sealed class TimePickerSingleton : XamlNamespaceInfo { }
-        private sealed class TitleBarSingleton : XamlNamespaceInfo { }
-        private sealed class ToggleButtonSingleton : XamlNamespaceInfo { }
-        private sealed class ToggleSwitchSingleton : XamlNamespaceInfo { }
-        private sealed class ToolTipSingleton : XamlNamespaceInfo { }
-        private sealed class TransitioningContentControlSingleton : XamlNamespaceInfo { }
-        private sealed class TreeViewSingleton : XamlNamespaceInfo { }
-        private sealed class TreeViewItemSingleton : XamlNamespaceInfo { }
-        private sealed class WindowScope : XamlNamespaceInfo { }
-        private sealed class WindowNotificationScope : XamlNamespaceInfo { }
-        private sealed class BoxShadowScope : XamlNamespaceInfo { }
-        private sealed class ContextKey : XamlNamespaceInfo { }
-        private sealed class ResourceContextKeys : XamlNamespaceInfo { }
+        private sealed class AdornerLayerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class AutoCompleteBoxNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ButtonSpinnerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CalendarNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CalendarButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CalendarDatePickerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CalendarDayButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CalendarItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CarouselNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CheckBoxNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class CircularProgressNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ComboBoxNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ComboBoxItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ContextMenuNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class DataValidationErrorsNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class DateTimePickerSharedNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class DatePickerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class DropDownButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class EmbeddableControlRootNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ExpanderNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class FlyoutPresenterNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class GridSplitterNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class HeaderedContentControlNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class HyperlinkButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ItemsControlNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class LabelNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ListBoxNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ListBoxItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ManagedFileChooserNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class MenuNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class MenuFlyoutPresenterNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class MenuItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class SplitViewNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TabControlNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TabItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TabStripNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TabStripItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TextBoxNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TextSelectionHandleNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ThemeVariantScopeNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TimePickerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TitleBarNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ToggleButtonNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ToggleSwitchNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ToolTipNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TransitioningContentControlNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TreeViewNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class TreeViewItemNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class WindowNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class WindowNotificationManagerNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class BoxShadowsNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class FullPaletteNamespaceInfo : XamlNamespaceInfo { }
+        private sealed class ThemeResourcesNamespaceInfo : XamlNamespaceInfo { }
     }
 }
