@@ -17,22 +17,20 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AdornerLayerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/AdornerLayer.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
         // The dictionary sits on the parent stack only while entries are registered. Every
         // PushParent in this file pairs with exactly one PopParent before the name scope step.
         // Adding a second push without a matching pop would leave a stale parent in the shared
         // context that the deferred builders later read.
-        context.PushParent(dictionary);
+        context.PushParent(target);
         // AddDeferred stores a factory rather than a built theme. The look is built from the
         // captured context only when the AdornerLayer key is first looked up, so a fault inside
         // the builder appears at that lookup, not here.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.AdornerLayer), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AdornerLayerClosure.Build_1,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.Primitives.AdornerLayer), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AdornerLayerClosure.Build_1,context));
         context.PopParent();
         // A ResourceDictionary is not a StyledElement, so for these targets this test is false and
         // no name scope is attached. Only the Complete call below takes effect. The cast to object
         // keeps the pattern legal for any root type.
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         // Complete runs last, after every entry is registered, so the scope is finished only once
         // nothing more will be added through this context.
@@ -57,13 +55,11 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{AutoCompleteBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/AutoCompleteBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
+        context.PushParent(target);
         // The AutoCompleteBox look is built on its first lookup through the captured context.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.AutoCompleteBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AutoCompleteBoxClosure.Build_1,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.AutoCompleteBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.AutoCompleteBoxClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -83,14 +79,12 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/Button.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
+        context.PushParent(target);
         // Its builder comes from ButtonThemeBuilder, not a numbered closure. Only the function
         // pointer decides which look is stored under the Button type.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Button), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonThemeBuilder.BuildButtonTheme,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.Button), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonThemeBuilder.BuildButtonTheme,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -109,27 +103,20 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ButtonSpinnerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ButtonSpinner.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        // Here dictionary and parent are the same object, so this as-cast is never null for a
-        // non-null target, and the ?. guard skips only when target itself is null. A null target
-        // would still fail at the first Add below, so callers must pass a dictionary.
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // The reserve equals the number of entries added below: three string-keyed icons or button
         // looks plus the ButtonSpinner theme, Count + 4. If you add or remove an entry, change
         // this number to match. A mismatch only costs resizing, not correctness.
-        parent?.EnsureCapacity(parent.Count + 4);
+        target.EnsureCapacity(target.Count + 4);
         // The string-keyed icons and the repeat-button look are registered before the
         // ButtonSpinner theme. Lookups happen only when an entry is built, so order here does not
         // decide resolution, but keeping helpers first matches the reserve count above.
-        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerIncreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_1,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerDecreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_2,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"ButtonSpinnerRepeatButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_3,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ButtonSpinner), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.BuildTheme,(global::System.IServiceProvider)context));
+        target.AddDeferred("ButtonSpinnerIncreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_1,context));
+        target.AddDeferred("ButtonSpinnerDecreaseButtonIcon", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_2,context));
+        target.AddDeferred("ButtonSpinnerRepeatButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.Build_3,context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.ButtonSpinner), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ButtonSpinnerThemeClosure.BuildTheme,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -148,12 +135,10 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/Calendar.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Calendar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarClosure.Build_1,(global::System.IServiceProvider)context));
+        context.PushParent(target);
+        target.AddDeferred(typeof(global::Avalonia.Controls.Calendar), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -173,12 +158,10 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarButton.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarButtonClosure.Build_1,(global::System.IServiceProvider)context));
+        context.PushParent(target);
+        target.AddDeferred(typeof(global::Avalonia.Controls.Primitives.CalendarButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarButtonClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -194,23 +177,19 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDatePickerNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDatePicker.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 3 covers two eager values and one deferred theme.
-        parent?.EnsureCapacity(parent.Count + 3);
+        target.EnsureCapacity(target.Count + 3);
         // Add stores the value right away, unlike the deferred themes. The d suffix keeps it a
         // boxed double. A boxed int under this key would not convert when a double property reads
         // it. Example: 12d is the double 12.0, not the int 12. Add also fails if the key already
         // exists in target.
-        dictionary.Add((global::System.Object)"CalendarDatePickerCurrentDayFontSize", (global::System.Object)12d);
+        target.Add("CalendarDatePickerCurrentDayFontSize", 12d);
         // 32d is a double for a height property, stored eagerly like the font size above.
-        dictionary.Add((global::System.Object)"CalendarDatePickerMinHeight", (global::System.Object)32d);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CalendarDatePicker), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDatePickerClosure.Build_1,(global::System.IServiceProvider)context));
+        target.Add("CalendarDatePickerMinHeight", 32d);
+        target.AddDeferred(typeof(global::Avalonia.Controls.CalendarDatePicker), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDatePickerClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -229,14 +208,12 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarDayButtonNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarDayButton.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
+        context.PushParent(target);
         // The builder is CalendarDayButtonThemeBuilder.BuildCalendarDayButtonTheme, and it runs on
         // the first lookup of this type key.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarDayButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDayButtonThemeBuilder.BuildCalendarDayButtonTheme,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.Primitives.CalendarDayButton), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarDayButtonThemeBuilder.BuildCalendarDayButtonTheme,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -252,22 +229,18 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CalendarItemNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CalendarItem.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 2 matches the CalendarButton look and the CalendarItem theme.
-        parent?.EnsureCapacity(parent.Count + 2);
+        target.EnsureCapacity(target.Count + 2);
         // This string key is separate from the CalendarButton type key registered in
         // CreateCalendarButtonTheme. The two can coexist in one merged set only because one key is
         // a string and the other a Type.
-        dictionary.AddDeferred((global::System.Object)"CalendarButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_1,(global::System.IServiceProvider)context));
+        target.AddDeferred("CalendarButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_1,context));
         // Build_3 is bound to the CalendarItem type key, while Build_1 above is bound to the
         // string key. Swapping the two pointers would store each look under the wrong key.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Primitives.CalendarItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_3,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.Primitives.CalendarItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CalendarItemClosure.Build_3,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -284,10 +257,8 @@ namespace CompiledAvaloniaXaml
         // The deferred Carousel builder captures the context as it stands here, with the
         // dictionary on the parent stack.
         context.RootObject=target;context.IntermediateRoot=target;
-        // dictionary is the same object as target, with no cast.
-        var dictionary=target;
-        context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CarouselClosure.Build_1,(global::System.IServiceProvider)context));
+        context.PushParent(target);
+        target.AddDeferred(typeof(global::Avalonia.Controls.Carousel), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CarouselClosure.Build_1,context));
         context.PopParent();
         if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
@@ -309,19 +280,15 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CheckBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CheckBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 2 matches the check-mark path and the CheckBox theme.
-        parent?.EnsureCapacity(parent.Count + 2);
+        target.EnsureCapacity(target.Count + 2);
         // The check-mark path is a named resource, so other looks can refer to it by the string
         // key. It is built on its first lookup, like the themes.
-        dictionary.AddDeferred((global::System.Object)"CheckMarkPathData", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.Build_1,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.CheckBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.BuildCheckBoxTheme,(global::System.IServiceProvider)context));
+        target.AddDeferred("CheckMarkPathData", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.Build_1,context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.CheckBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CheckBoxThemeClosure.BuildCheckBoxTheme,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -342,14 +309,12 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{CircularProgressNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/CircularProgress.axaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
+        context.PushParent(target);
         // This key is the library's own CircularProgress control type, not an Avalonia control. A
         // look stored here is found only for that type.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Syverix.Avalonia.Controls.CircularProgress), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CircularProgressClosure.Build_1,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Syverix.Avalonia.Controls.CircularProgress), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.CircularProgressClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -365,32 +330,28 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBox.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 7 matches the six eager values plus the ComboBox theme.
-        parent?.EnsureCapacity(parent.Count + 7);
+        target.EnsureCapacity(target.Count + 7);
         // Thickness takes left, top, right, bottom. Here only the bottom is 4, leaving a 4-unit
         // gap under the header and none on the other sides.
-        dictionary.Add((global::System.Object)"ComboBoxTopHeaderMargin", (global::System.Object)new global::Avalonia.Thickness(0, 0, 0, 4));
+        target.Add("ComboBoxTopHeaderMargin", new global::Avalonia.Thickness(0, 0, 0, 4));
         // These two counts are stored as boxed ints, not doubles, so the properties that read them
         // must take integer values.
-        dictionary.Add((global::System.Object)"ComboBoxPopupMaxNumberOfItems", (global::System.Object)15);
+        target.Add("ComboBoxPopupMaxNumberOfItems", 15);
         // 7 is a separate count from 15 above, kept under its own key. Changing one does not
         // change the other.
-        dictionary.Add((global::System.Object)"ComboBoxPopupMaxNumberOfItemsThatCanBeShownOnOneSide", (global::System.Object)7);
+        target.Add("ComboBoxPopupMaxNumberOfItemsThatCanBeShownOnOneSide", 7);
         // Left 12, top 5, right 0, bottom 7. Total vertical padding is 5 + 7 = 12.
-        dictionary.Add((global::System.Object)"ComboBoxPadding", (global::System.Object)new global::Avalonia.Thickness(12, 5, 0, 7));
+        target.Add("ComboBoxPadding", new global::Avalonia.Thickness(12, 5, 0, 7));
         // Left 11, top 5, right 32, bottom 6. The right side is far wider than the left: 32
         // against 11.
-        dictionary.Add((global::System.Object)"ComboBoxEditableTextPadding", (global::System.Object)new global::Avalonia.Thickness(11, 5, 32, 6));
+        target.Add("ComboBoxEditableTextPadding", new global::Avalonia.Thickness(11, 5, 32, 6));
         // Stored as the double 32.0, for the same reason as the other d-suffixed heights.
-        dictionary.Add((global::System.Object)"ComboBoxMinHeight", (global::System.Object)32d);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxClosure.Build_1,(global::System.IServiceProvider)context));
+        target.Add("ComboBoxMinHeight", 32d);
+        target.AddDeferred(typeof(global::Avalonia.Controls.ComboBox), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -410,12 +371,10 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ComboBoxItemNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ComboBoxItem.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ComboBoxItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxItemClosure.Build_1,(global::System.IServiceProvider)context));
+        context.PushParent(target);
+        target.AddDeferred(typeof(global::Avalonia.Controls.ComboBoxItem), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ComboBoxItemClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -435,12 +394,10 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{ContextMenuNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/ContextMenu.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(dictionary);
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.ContextMenu), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ContextMenuClosure.Build_1,(global::System.IServiceProvider)context));
+        context.PushParent(target);
+        target.AddDeferred(typeof(global::Avalonia.Controls.ContextMenu), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.ContextMenuClosure.Build_1,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -461,21 +418,17 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DataValidationErrorsNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/DataValidationErrors.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 2 matches the type-keyed theme and the tooltip look.
-        parent?.EnsureCapacity(parent.Count + 2);
+        target.EnsureCapacity(target.Count + 2);
         // Build_1 here and Build_4 below come from the same closure type. Each pointer decides
         // which look its key receives.
-        dictionary.AddDeferred((global::System.Object)typeof(global::Avalonia.Controls.DataValidationErrors), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_1,(global::System.IServiceProvider)context));
+        target.AddDeferred(typeof(global::Avalonia.Controls.DataValidationErrors), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_1,context));
         // The tooltip variant is stored under a string key, so it is used only where it is asked
         // for by name. The DataValidationErrors type key keeps the default look.
-        dictionary.AddDeferred((global::System.Object)"TooltipDataValidationErrors", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_4,(global::System.IServiceProvider)context));
+        target.AddDeferred("TooltipDataValidationErrors", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DataValidationErrorsClosure.Build_4,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
@@ -494,25 +447,21 @@ namespace CompiledAvaloniaXaml
         var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider,new global::System.Object[]{DateTimePickerSharedNamespaceInfo.Singleton},@"avares://Syverix.Avalonia/Controls/DateTimePickerShared.xaml");
         context.RootObject=target;
         context.IntermediateRoot=target;
-        global::Avalonia.Controls.ResourceDictionary root=(global::Avalonia.Controls.ResourceDictionary)target;
-        global::Avalonia.Controls.ResourceDictionary parent=(global::Avalonia.Controls.ResourceDictionary)root;
-        context.PushParent(parent);
-        global::Avalonia.Controls.ResourceDictionary dictionary=(global::Avalonia.Controls.ResourceDictionary)parent;
-        parent=(global::Avalonia.Controls.ResourceDictionary)dictionary as global::Avalonia.Controls.ResourceDictionary;
+        context.PushParent(target);
         // Count + 4 matches the four string-keyed looks below. None of them is keyed by type, so
         // none is applied to a control unless it is asked for by name.
-        parent?.EnsureCapacity(parent.Count + 4);
+        target.EnsureCapacity(target.Count + 4);
         // These shared keys are meant to be looked up by name from other picker looks. Renaming
         // one breaks every lookup of the old name, and that failure appears only when the entry is
         // resolved.
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerItem", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_1,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerButtonTheme,(global::System.IServiceProvider)context));
+        target.AddDeferred("DateTimePickerItem", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_1,context));
+        target.AddDeferred("DateTimePickerButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerButtonTheme,context));
         // The up and down buttons use different builders, BuildDateTimePickerUpButtonTheme and Build_7, so
         // each direction has its own look.
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerUpButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerUpButtonTheme,(global::System.IServiceProvider)context));
-        dictionary.AddDeferred((global::System.Object)"DateTimePickerDownButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_7,(global::System.IServiceProvider)context));
+        target.AddDeferred("DateTimePickerUpButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.BuildDateTimePickerUpButtonTheme,context));
+        target.AddDeferred("DateTimePickerDownButton", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::System.Object>((global::System.IntPtr)(delegate*<global::System.IServiceProvider,global::System.Object>)&global::CompiledAvaloniaXaml.BrushResources.DateTimePickerSharedClosure.Build_7,context));
         context.PopParent();
-        if ((global::System.Object)root is global::Avalonia.StyledElement element)
+        if ((global::System.Object)target is global::Avalonia.StyledElement element)
             global::Avalonia.Controls.NameScope.SetNameScope(element,context.AvaloniaNameScope);
         context.AvaloniaNameScope.Complete();
     }
