@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml
         /// themes keyed by control type. Every entry is deferred, so nothing is built until a
         /// control first looks the key up.
         /// </summary>
-        static unsafe void LoadDatePicker(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateDatePickerTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             // The loader singleton and the avares URI are handed to every deferred factory below.
@@ -57,17 +57,17 @@ namespace CompiledAvaloniaXaml
         /// Each call builds a new dictionary and never reuses an earlier one. Callers that need a
         /// shared instance must cache the result themselves.
         /// </summary>
-        internal static global::Avalonia.Controls.ResourceDictionary CreateDatePicker(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateDatePickerTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadDatePicker(serviceProvider, dictionary);
+            BrushResources.PopulateDatePickerTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Sets up drop-down button sizing and its default theme.
         /// </summary>
-        static unsafe void LoadDropDownButton(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateDropDownButtonTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -96,17 +96,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateDropDownButton(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateDropDownButtonTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadDropDownButton(serviceProvider, dictionary);
+            BrushResources.PopulateDropDownButtonTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// This method has a single entry, so it reserves no capacity.
         /// </summary>
-        static unsafe void LoadEmbeddableControlRoot(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateEmbeddableControlRootTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -128,10 +128,10 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateEmbeddableControlRoot(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateEmbeddableControlRootTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadEmbeddableControlRoot(serviceProvider, dictionary);
+            BrushResources.PopulateEmbeddableControlRootTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
@@ -139,7 +139,7 @@ namespace CompiledAvaloniaXaml
         /// Registers the expander theme together with five toggle-button themes. The named themes
         /// let the expander template choose a toggle look for each expand direction.
         /// </summary>
-        static unsafe void LoadExpander(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateExpanderTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -173,17 +173,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateExpander(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateExpanderTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadExpander(serviceProvider, dictionary);
+            BrushResources.PopulateExpanderTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Flyout presenter theme. The overall layout matches the other single-entry loaders.
         /// </summary>
-        static unsafe void LoadFlyoutPresenter(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateFlyoutPresenterTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -203,17 +203,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateFlyoutPresenter(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateFlyoutPresenterTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadFlyoutPresenter(serviceProvider, dictionary);
+            BrushResources.PopulateFlyoutPresenterTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Grid splitter theme, one deferred entry.
         /// </summary>
-        static unsafe void LoadGridSplitter(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateGridSplitterTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -233,17 +233,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateGridSplitter(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateGridSplitterTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadGridSplitter(serviceProvider, dictionary);
+            BrushResources.PopulateGridSplitterTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Headered content control theme, one deferred entry.
         /// </summary>
-        static unsafe void LoadHeaderedContentControl(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateHeaderedContentControlTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -263,17 +263,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateHeaderedContentControl(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateHeaderedContentControlTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadHeaderedContentControl(serviceProvider, dictionary);
+            BrushResources.PopulateHeaderedContentControlTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Hyperlink button theme, one deferred entry.
         /// </summary>
-        static unsafe void LoadHyperlinkButton(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateHyperlinkButtonTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -293,17 +293,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateHyperlinkButton(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateHyperlinkButtonTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadHyperlinkButton(serviceProvider, dictionary);
+            BrushResources.PopulateHyperlinkButtonTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Same direct-add layout as the headered content control loader.
         /// </summary>
-        static unsafe void LoadItemsControl(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateItemsControlTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -320,17 +320,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateItemsControl(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateItemsControlTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadItemsControl(serviceProvider, dictionary);
+            BrushResources.PopulateItemsControlTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Label theme, one deferred entry.
         /// </summary>
-        static unsafe void LoadLabel(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateLabelTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -350,17 +350,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateLabel(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateLabelTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadLabel(serviceProvider, dictionary);
+            BrushResources.PopulateLabelTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// ListBox theme. ListBoxItem gets its own dictionary from a separate loader.
         /// </summary>
-        static unsafe void LoadListBox(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateListBoxTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -380,17 +380,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateListBox(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateListBoxTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadListBox(serviceProvider, dictionary);
+            BrushResources.PopulateListBoxTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// ListBoxItem theme, one deferred entry.
         /// </summary>
-        static unsafe void LoadListBoxItem(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateListBoxItemTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -410,17 +410,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateListBoxItem(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateListBoxItemTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadListBoxItem(serviceProvider, dictionary);
+            BrushResources.PopulateListBoxItemTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Registers themes for the managed file chooser dialog and its overwrite prompt.
         /// </summary>
-        static unsafe void LoadManagedFileChooser(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateManagedFileChooserTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -448,17 +448,17 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateManagedFileChooser(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateManagedFileChooserTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadManagedFileChooser(serviceProvider, dictionary);
+            BrushResources.PopulateManagedFileChooserTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
         /// <summary>
         /// Registers the menu theme together with a named theme for top-level menu items.
         /// </summary>
-        static unsafe void LoadMenu(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateMenuTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -486,10 +486,10 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateMenu(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateMenuTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadMenu(serviceProvider, dictionary);
+            BrushResources.PopulateMenuTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
@@ -497,7 +497,7 @@ namespace CompiledAvaloniaXaml
         /// Registers the vertical default and a named horizontal variant of the menu flyout
         /// presenter.
         /// </summary>
-        static unsafe void LoadMenuFlyoutPresenter(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateMenuFlyoutPresenterTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -525,10 +525,10 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateMenuFlyoutPresenter(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateMenuFlyoutPresenterTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadMenuFlyoutPresenter(serviceProvider, dictionary);
+            BrushResources.PopulateMenuFlyoutPresenterTheme(serviceProvider, dictionary);
             return dictionary;
         }
 
@@ -536,7 +536,7 @@ namespace CompiledAvaloniaXaml
         /// Registers the resources for menu items: a converter, three margins, an arrow geometry,
         /// the default theme, and named horizontal and icon themes.
         /// </summary>
-        static unsafe void LoadMenuItem(global::System.IServiceProvider serviceProvider,
+        static unsafe void PopulateMenuItemTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
@@ -580,10 +580,10 @@ namespace CompiledAvaloniaXaml
                 context.AvaloniaNameScope.Complete();
             }
         }
-        internal static global::Avalonia.Controls.ResourceDictionary CreateMenuItem(global::System.IServiceProvider serviceProvider)
+        internal static global::Avalonia.Controls.ResourceDictionary CreateMenuItemTheme(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            BrushResources.LoadMenuItem(serviceProvider, dictionary);
+            BrushResources.PopulateMenuItemTheme(serviceProvider, dictionary);
             return dictionary;
         }
     }

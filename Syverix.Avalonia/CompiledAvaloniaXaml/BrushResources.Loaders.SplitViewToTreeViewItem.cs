@@ -32,10 +32,10 @@ namespace CompiledAvaloniaXaml {
             __parent1.Add("SplitViewCompactPaneThemeLength", 48d);
             // 2,000,000 ticks at 10,000 ticks per millisecond is 200 ms, so the pane takes twice
             // as long to open as to close.
-            __parent1.Add("SplitViewPaneAnimationOpenDuration", global::System.TimeSpan.FromTicks((long)2000000));
+            __parent1.Add("SplitViewPaneAnimationOpenDuration", global::System.TimeSpan.FromTicks(2000000));
             // 1,000,000 ticks is 100 ms. Both durations are stored as TimeSpan values, not
             // numbers, so anything that reads them must expect a TimeSpan.
-            __parent1.Add("SplitViewPaneAnimationCloseDuration", global::System.TimeSpan.FromTicks((long)1000000));
+            __parent1.Add("SplitViewPaneAnimationCloseDuration", global::System.TimeSpan.FromTicks(1000000));
             // The easing and the SplitView theme are stored as factories, not objects. Each one is
             // built the first time its key is looked up, using the context captured here as its
             // service provider.
