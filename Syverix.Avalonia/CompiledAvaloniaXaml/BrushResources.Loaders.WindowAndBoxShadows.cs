@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
             ctx.PushParent(dictionary);
             // The Window style is registered as deferred, so its content is built only when the
             // Window key is first looked up, using the context captured here.
-            dictionary.AddDeferred(typeof(global::Avalonia.Controls.Window), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&WindowBuilderClosure.Build_1, ctx));
+            dictionary.AddDeferred(typeof(global::Avalonia.Controls.Window), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&WindowClosure.Build_1, ctx));
             ctx.PopParent();
             global::Avalonia.StyledElement styledElement;
             // A ResourceDictionary is not a StyledElement, so this branch is skipped for the
@@ -42,7 +42,7 @@ namespace CompiledAvaloniaXaml
             ctx.PushParent(dictionary);
             // The deferred notification-area entry is built only when first requested; until then,
             // nothing from the notification XAML is constructed.
-            dictionary.AddDeferred(typeof(global::Avalonia.Controls.Notifications.WindowNotificationManager), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&WindowNotificationBuilderClosure.Build_1, ctx));
+            dictionary.AddDeferred(typeof(global::Avalonia.Controls.Notifications.WindowNotificationManager), global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&WindowNotificationManagerClosure.Build_1, ctx));
             ctx.PopParent();
             global::Avalonia.StyledElement styledElement;
             if ((styledElement = (object)dictionary as global::Avalonia.StyledElement) != null)

@@ -41,7 +41,7 @@ namespace CompiledAvaloniaXaml
             // the pointer travels as an nint because the runtime helper takes a raw address.
             void Defer(string key, delegate*<IServiceProvider, object> builder)
             {
-                resources.AddDeferred(key, XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)builder, (IServiceProvider)context));
+                resources.AddDeferred(key, XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)builder, context));
             }
 
             // Builds one variant's palette with keys UiTheme00, UiTheme01 and so on, then

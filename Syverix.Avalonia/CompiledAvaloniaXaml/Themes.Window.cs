@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class BrushResources
     {
-        private partial class WindowBuilderClosure
+        private partial class WindowClosure
         {
             public static unsafe object Build_1(IServiceProvider serviceProvider)
             {
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml
             }
 
             public static object Build_2(IServiceProvider serviceProvider) =>
-                WindowBuilderClosure.TopLevelBody(CreateContext(serviceProvider).AvaloniaNameScope);
+                WindowClosure.TopLevelBody(CreateContext(serviceProvider).AvaloniaNameScope);
         }
 
         private partial class TitleBarClosure
@@ -174,7 +174,7 @@ namespace CompiledAvaloniaXaml
                 });
         }
 
-        private partial class WindowNotificationBuilderClosure
+        private partial class WindowNotificationManagerClosure
         {
             public static unsafe object Build_1(IServiceProvider serviceProvider)
             {

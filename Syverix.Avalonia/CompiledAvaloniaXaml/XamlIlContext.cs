@@ -76,7 +76,7 @@ namespace XamlIl.Runtime
             }
 
             object IRootObjectProvider.RootObject =>
-                (object)RootObject ?? (_sp?.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider)?.RootObject;
+                RootObject ?? (_sp?.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider)?.RootObject;
 
             object IRootObjectProvider.IntermediateRootObject => IntermediateRoot;
             object IProvideValueTarget.TargetObject => ProvideTargetObject;
