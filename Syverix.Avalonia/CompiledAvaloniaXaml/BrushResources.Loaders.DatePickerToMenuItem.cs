@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
         static unsafe void PopulateDatePickerTheme(global::System.IServiceProvider serviceProvider,
         global::Avalonia.Controls.ResourceDictionary dictionary)
         {
-            // The loader singleton and the avares URI are handed to every deferred factory below.
+            // The namespace info and the avares URI are handed to every deferred factory below.
             // Relative resource paths and error messages in those factories resolve against this
             // URI, so it must name the file these resources come from.
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>
